@@ -1,0 +1,1349 @@
+using System;
+using System.Windows.Forms;
+using System.Collections.Concurrent;
+
+namespace ConfigApp
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Tick handler that parses whatever bytes have built up in recvDataList since the last
+        /// tick. It handles two kinds of data. The first is binary frames that end in a 0xda byte:
+        /// the parameter frames for channel 1 and channel 2, and the cold-junction temperature
+        /// frame. The second is plain text replies, which are routed by PSData.who_click. Every
+        /// exception raised below is swallowed by the empty catch at the end.
+        /// </summary>
+        private void recvDataTimer_Tick(object sender, EventArgs e)
+        {
+            
+            // The timer is switched off first so a slow parse cannot be re-entered by the next
+            // tick. Nothing in this method turns it back on.
+            recvDataTimer.Enabled = false;
+            try
+            {
+                // Once the buffer grows past PSData.recvDataMaxLen, everything in it is thrown
+                // away unparsed. This keeps a stream with no recognisable end from growing without
+                // limit.
+                if (recvDataList.Count > PSData.recvDataMaxLen)
+                {
+                    recvDataList.Clear();
+                    return;
+                }
+
+
+                // is_58 becomes true only if a 0xda byte is present. That byte is the terminator
+                // of a binary frame, and its presence decides between the binary path and the text
+                // path below.
+                bool is_58 = false;
+                int idx=0;
+                for (; idx < recvDataList.Count; idx++)//读数据
+                {
+
+
+
+                    if (0xda == recvDataList[idx])
+                    {
+                        is_58 = true;
+                        break;
+                    }
+                    // number is left holding the index of the last byte before the first 0xda, or
+                    // the last index of the buffer if no 0xda is found. If the buffer's first byte
+                    // is 0xda, number is not written at all.
+                    number = idx;
+
+                }
+                if (is_58)
+                {
+                   
+                    // recv58_zongchang ends up as the index of the first 0xda. The header search
+                    // below only looks at positions before that index.
+                    int recv58_zongchang = 0;
+                    string recv_58_zongshu;
+                    recv_58_zongshu = null;
+                    int k = 0;
+                    // This builds a hex dump of the buffer up to and including the first 0xda, two
+                    // characters per byte. For example, bytes 35 53 DA give "3553DA".
+                    for (; k < recvDataList.Count; k++)
+                    {
+
+
+
+                        if (0xda == recvDataList[k])
+                        {
+                            recv_58_zongshu += recvDataList[k].ToString("X2");
+                            break;
+                        }
+
+                        recv_58_zongshu += recvDataList[k].ToString("X2");
+                    }
+                    recv58_zongchang = k;
+
+                    k = 0;
+
+                    // Scan for a frame header before the terminator. Header 0x35 0x53 0x80 is a
+                    // channel-1 parameter frame, 0x35 0x53 0x81 is a channel-2 parameter frame,
+                    // and 0x35 0x33 is a cold-junction temperature frame. Field reads reach up to
+                    // k+14. If the buffer is shorter than that, the list indexer throws and the
+                    // outer catch ends the whole tick.
+                    for (; k < recv58_zongchang; k++)
+                    {
+
+                        if (0x35 == recvDataList[k])
+                        {
+                            if (0x53 == recvDataList[k + 1])
+                            {
+                                if (0x80 == recvDataList[k + 2])
+                                {
+                                    // The same frame is read as resistance (RTD) settings or
+                                    // thermocouple settings depending on which tab is showing. The
+                                    // byte layout is the same in both cases; only the meaning of
+                                    // the type code at k+3 changes.
+                                    if (tabControl.SelectedTab == tabPage2)
+                                    {
+                                        // HRReadInfoFirst lets channel 1 be filled in only once.
+                                        // It is cleared at the end of this block, so later
+                                        // matching frames are ignored until the flag is set again
+                                        // somewhere else.
+                                        if (HRReadInfoFirst)
+                                        {
+                                            txtReceive.Text += "связь установлена" + "  " + "\r\n";
+                                            // The log says "setup finished" when a setup sequence
+                                            // was in progress, and "data received" otherwise.
+                                            // setup_sequence is set back to 0 on both paths.
+                                            if (PSData.setup_sequence > 0)
+                                            {
+                                                txtReceive.Text += "Настройка завершена" + " " + "\r\n";
+                                                {
+                                                    PSData.setup_sequence = 0;
+                                                }
+
+                                            }
+
+                                            else
+                                            {
+                                                txtReceive.Text += "данные переданы" + " " + "\r\n";
+                                                PSData.setup_sequence = 0;
+                                            }
+
+                                            // The type code at k+3 runs from 0x00 to 0x0d. Each
+                                            // code selects both a radio button and the matching
+                                            // entry in RTD_list1, so the list's item order must
+                                            // match the code order. An unknown code here leaves
+                                            // the previous selection unchanged, unlike the other
+                                            // channels, which fall back to a default.
+                                            if (recvDataList[k + 3] == 0x00)
+                                            {
+                                                HRTypePT100First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[0].ToString();
+                                            }
+                                            else if (0x01 == recvDataList[k + 3])
+                                            {
+                                                HRTypePT1000First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[1].ToString();
+                                            }
+
+                                            else if (0x02 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU50First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[2].ToString();
+                                            }
+
+                                            else if (0x03 == recvDataList[k + 3])
+                                            {
+                                                HRTypeG53First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[3].ToString();
+                                            }
+                                            else if (0x04 == recvDataList[k + 3])
+                                            {
+                                                HRTypeNi1000First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[4].ToString();
+                                            }
+                                            else if (0x05 == recvDataList[k + 3])
+                                            {
+                                                HRTypePT1000_R0First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[5].ToString();
+                                            }
+                                            else if (0x06 == recvDataList[k + 3])
+                                            {
+                                                HRTypePT100_R1First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[6].ToString();
+                                            }
+                                            else if (0x07 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU50_R0First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[7].ToString();
+                                            }
+                                            else if (0x08 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU50_R1First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[8].ToString();
+                                            }
+                                            else if (0x09 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU100_R0First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[9].ToString();
+                                            }
+                                            else if (0x0a == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU100_R1First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[10].ToString();
+                                            }
+                                            else if (0x0b == recvDataList[k + 3])
+                                            {
+                                                HRTypeNi100_R0First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[11].ToString();
+
+                                            }
+                                            else if (0x0c == recvDataList[k + 3])
+                                            {
+                                                HRTypeNi1000_R0First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[12].ToString();
+                                            }
+                                            else if (0x0d == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU53_R0First.Checked = true;
+                                                RTD_list1.Text = RTD_list1.Items[13].ToString();
+                                            }
+
+                                            //零点
+                                            byte[] Hrhight1First = new byte[1];
+                                            Hrhight1First[0] = recvDataList[k + 4];
+                                            byte[] Hrhight2First = new byte[1];
+                                            Hrhight2First[0] = recvDataList[k + 5];
+                                            byte[] HrSignFirst = new byte[1];
+                                            HrSignFirst[0] = recvDataList[k + 6];
+                                            byte hrhightFirst, hrlowFirst, hrsignFirst;
+                                            double hr_zero_first = 0;
+                                            hrhightFirst = Hrhight1First[0];
+                                            hrlowFirst = Hrhight2First[0];
+                                            hrsignFirst = HrSignFirst[0];
+                                            // Format 0x00 uses only the high byte, so 0x45 gives
+                                            // 45. Format 0x02 gives high*100 + low, so 0x01 0x50
+                                            // gives 150. Format 0x10 is the one-byte negative
+                                            // case, so 0x45 gives -45. Format 0x12 multiplies the
+                                            // high byte by 100 without BCD decoding, so 0x01 0x50
+                                            // gives -150. Format 0x03 and any other value leave
+                                            // the result at 0.
+                                            if (hrsignFirst == 0)
+                                            {
+                                                hr_zero_first = ((hrhightFirst / 16) * 10 + hrhightFirst % 16);
+                                            }
+                                            else if (hrsignFirst == 2)
+                                            {
+
+                                                hr_zero_first = ((hrhightFirst / 16) * 10 + hrhightFirst % 16) * 100 + ((hrlowFirst / 16) * 10 + hrlowFirst % 16);
+                                            }
+                                            else if (hrsignFirst == 3)
+                                            {
+
+                                            }
+                                            else if (hrsignFirst == 0x10)
+                                            {
+                                                hr_zero_first = 0 - ((hrhightFirst / 16) * 10 + hrhightFirst % 16);
+                                            }
+                                            else if (hrsignFirst == 0x12)
+                                            {
+                                                hr_zero_first = 0 - ((hrhightFirst) * 100 + ((hrlowFirst / 16) * 10 + hrlowFirst % 16));
+                                            }
+
+                                            HRInputZeroFirst.Text = hr_zero_first.ToString();
+                                            HRInputZeroFirst_T.Text = hr_zero_first.ToString();
+                                            txtReceive.Text += "\r\nLowT=: " + hr_zero_first.ToString();
+                                            // 量程
+                                            byte[] Hrhight1wordsFirst = new byte[1];
+                                            Hrhight1wordsFirst[0] = recvDataList[k + 7];
+                                            byte[] Hrhight2wordsFirst = new byte[1];
+                                            Hrhight2wordsFirst[0] = recvDataList[k + 8];
+                                            byte[] HrSignwordsFirst = new byte[1];
+                                            HrSignwordsFirst[0] = recvDataList[k + 9];
+                                            double hrwordsFirst = 0;
+                                            byte p, q, r;
+
+                                            p = Hrhight1wordsFirst[0];
+                                            q = Hrhight2wordsFirst[0];
+                                            r = HrSignwordsFirst[0];
+                                            if (r == 0)
+                                            {
+                                                hrwordsFirst = ((p / 16) * 10 + p % 16);
+                                            }
+                                            else if (r == 0x02)
+                                            {
+
+                                                hrwordsFirst = ((p / 16) * 10 + p % 16) * 100 + ((q / 16) * 10 + q % 16);
+                                            }
+                                            else if (r == 0x10)
+                                            {
+                                                hrwordsFirst = 0 - ((p / 16) * 10 + p % 16);
+                                            }
+                                            else if (r == 0x12)
+                                            {
+                                                hrwordsFirst = 0 - ((p) * 100 + ((q / 16) * 10 + q % 16));
+                                            }
+                                            HRInputMaxFirst.Text = hrwordsFirst.ToString();
+                                            HRInputMaxFirst_T.Text = hrwordsFirst.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + hrwordsFirst.ToString();
+                                            //misure offset
+                                            byte[] hrmesiFirst = new byte[1];
+                                            // BitConverter.ToString turns one byte into two hex
+                                            // digits, and int.Parse then reads those digits as a
+                                            // decimal number. So 0x12 becomes 12. A byte with a
+                                            // digit from A to F, such as 0x0A, makes int.Parse
+                                            // throw. The catch then stops the tick, leaving the
+                                            // rest of the frame unapplied and the buffer not
+                                            // cleared.
+                                            hrmesiFirst[0] = recvDataList[k + 10];
+                                            string strMeasureOffsetFirst = System.BitConverter.ToString(hrmesiFirst);
+                                            int iMeasureOffsetFirst = int.Parse(strMeasureOffsetFirst);
+                                            HRZeroChangeFirst.Text = iMeasureOffsetFirst.ToString();
+                                            // On the RTD tab, 0x10 in this byte is logged as the
+                                            // device being a thermocouple product.
+                                            if (hrmesiFirst[0] == 0x10)
+                                            {
+                                                txtReceive.Text += "it's TC product";
+                                            }
+                                          // When this byte is 0x00, the PT1000 and Ni1000 choices
+                                          // for channel 1 are disabled. The other 1000-ohm
+                                          // variants are left enabled.
+                                          if (hrmesiFirst[0] == 0x00)
+                                            {
+
+                                                HRTypeNi1000First.Enabled = false;
+                                                HRTypePT1000First.Enabled = false;
+                                            }
+                                            //Calibration
+                                            byte[] hrmescFirst = new byte[1];
+                                            // The calibration byte at k+11 goes through the same
+                                            // hex-digits-as-decimal conversion, with the same risk
+                                            // of throwing.
+                                            hrmescFirst[0] = recvDataList[k + 11];
+                                            string strMeasCalFirst = System.BitConverter.ToString(hrmescFirst);
+                                            int iMeasCalFirst = int.Parse(strMeasCalFirst);
+                                            HRMaxChangeFirst.Text = iMeasCalFirst.ToString();
+                                            //一路输出
+                                            byte[] hrmixTFirst = new byte[1];
+                                            // Output mode for the first output, in k+12. Only 00,
+                                            // 01 and 02 are mapped. On this RTD channel-1 path any
+                                            // other value leaves the radio buttons unchanged.
+                                            hrmixTFirst[0] = recvDataList[k + 12];
+                                            string strmixTFirst = System.BitConverter.ToString(hrmixTFirst);
+                                            if( strmixTFirst == "00") 
+                                                HRFirstOutput0First.Checked = true;
+                                        else if(strmixTFirst == "01") 
+                                                HRFirstOutput1First.Checked = true;
+                                        else if(strmixTFirst == "02") 
+                                                HRFirstOutput2First.Checked = true;
+                                            //二路输出
+                                            byte[] hrmixtFirst = new byte[1];
+                                            // Output mode for the second output, in k+13. It uses
+                                            // the same 00 to 02 mapping, with no default.
+                                            hrmixtFirst[0] = recvDataList[k + 13];
+                                            string strmixFirst = System.BitConverter.ToString(hrmixtFirst);
+                                            if (strmixFirst == "00")
+                                                HRSecondOutput0First.Checked = true;
+                                            else if (strmixFirst == "01")
+                                                HRSecondOutput1First.Checked = true;
+                                            else if (strmixFirst == "02")
+                                                HRSecondOutput2First.Checked = true;
+                                            //报警
+                                            byte[] hralermFirst = new byte[1];
+                                            // Alarm mode in k+14: 00 means none, 01 means low, 02
+                                            // means high. Other values change nothing here.
+                                            hralermFirst[0] = recvDataList[k + 14];
+                                            string stralermFirst = System.BitConverter.ToString(hralermFirst);
+                                            
+                                                if (stralermFirst == "00")
+                                                    HRNoAlarmFirst.Checked = true;
+
+                                                else if (stralermFirst == "01")
+                                                    HRLowAlarmFirst.Checked = true;
+                                                else if (stralermFirst == "02")
+                                                    HRHighAlarmFirst.Checked = true;
+                                            
+
+                                            HRReadInfoFirst = false;
+                                        }
+                                    }
+
+                                    else if (tabControl.SelectedTab == tabPage3)
+                                    {
+                                        // This is the thermocouple view of the channel-1 frame,
+                                        // and it is applied only once per HTReadInfoFirst flag, in
+                                        // the same way as the RTD block.
+                                        if (HTReadInfoFirst)
+                                        {
+                                            txtReceive.Text += "связь установлена" + "  " + "\r\n";
+                                            if (PSData.setup_sequence > 0)
+                                            {
+                                                txtReceive.Text += "Настройка завершена" + " " + "\r\n";
+                                                {
+                                                    PSData.setup_sequence = 0;
+                                                }
+
+                                            }
+
+                                            else
+                                            {
+                                                txtReceive.Text += "данные переданы" + " " + "\r\n";
+                                                PSData.setup_sequence = 0;
+                                            }
+                                            // Thermocouple codes start at 0x01, not 0x00. Codes
+                                            // 0x01 to 0x09 map to TC_list1 items 0 to 8, and
+                                            // anything else falls back to the first item.
+                                            if (0x01 == recvDataList[k + 3])
+                                            {
+                                                HTTypeKFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[0].ToString();
+                                            }
+                                            else if (0x02 == recvDataList[k + 3])
+                                            {
+                                                HTTypeSFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[1].ToString();
+                                            }
+
+                                            else if (0x03 == recvDataList[k + 3])
+                                            {
+                                                HTTypeEFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[2].ToString();
+                                            }
+
+                                            else if (0x04 == recvDataList[k + 3])
+                                            {
+                                                HTTypeJFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[3].ToString();
+                                            }
+                                            else if (0x05 == recvDataList[k + 3])
+                                            {
+                                                HTTypeBFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[4].ToString();
+                                            }
+                                            else if (0x06 == recvDataList[k + 3])
+                                            {
+                                                HTTypeTFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[5].ToString();
+                                            }
+                                            else if (0x07 == recvDataList[k + 3])
+                                            {
+                                                HTTypeRFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[6].ToString();
+                                            }
+                                            else if (0x08 == recvDataList[k + 3])
+                                            {
+                                                HTTypeNFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[7].ToString();
+                                            }
+                                            else if (0x09 == recvDataList[k + 3])
+                                            {
+                                                HTTypeLFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[8].ToString();
+                                            }
+                                            else
+                                            {
+                                                HTTypeKFirst.Checked = true;
+                                                TC_list1.Text = TC_list1.Items[0].ToString();
+                                            }
+
+
+                                            //零点
+                                            byte[] htmhight1First = new byte[1];
+                                            htmhight1First[0] = recvDataList[k + 4];
+                                            byte[] htmhight2First = new byte[1];
+                                            htmhight2First[0] = recvDataList[k + 5];
+                                            byte[] htmSignFirst = new byte[1];
+                                            htmSignFirst[0] = recvDataList[k + 6];
+                                            byte htmhightFirst, htmlowFirst, htmsignFirst;
+                                            double htm_zero_first = 0;
+                                            htmhightFirst = htmhight1First[0];
+                                            htmlowFirst = htmhight2First[0];
+                                            htmsignFirst = htmSignFirst[0];
+                                            if (htmsignFirst == 0)
+                                            {
+                                                htm_zero_first = ((htmhightFirst / 16) * 10 + htmhightFirst % 16);
+                                            }
+                                            else if (htmsignFirst == 2)
+                                            {
+
+                                                htm_zero_first = ((htmhightFirst / 16) * 10 + htmhightFirst % 16) * 100 + ((htmlowFirst / 16) * 10 + htmlowFirst % 16);
+                                            }
+                                            else if (htmsignFirst == 3)
+                                            {
+
+                                            }
+                                            else if (htmsignFirst == 0x10)
+                                            {
+                                                htm_zero_first = 0 - ((htmhightFirst / 16) * 10 + htmhightFirst % 16);
+                                            }
+                                            else if (htmsignFirst == 0x12)
+                                            {
+                                                htm_zero_first = 0 - ((htmhightFirst) * 100 + ((htmlowFirst / 16) * 10 + htmlowFirst % 16));
+                                            }
+
+                                            HTInputZeroFirst.Text = htm_zero_first.ToString();
+                                            HTInputZeroFirst_T.Text = htm_zero_first.ToString();
+                                            txtReceive.Text += "\r\nLowT=: " + htm_zero_first.ToString();
+                                            // 量程
+                                            byte[] htmhight1wordsFirst = new byte[1];
+                                            htmhight1wordsFirst[0] = recvDataList[k + 7];
+                                            byte[] htmhight2wordsFirst = new byte[1];
+                                            htmhight2wordsFirst[0] = recvDataList[k + 8];
+                                            byte[] htmSignwordsFirst = new byte[1];
+                                            htmSignwordsFirst[0] = recvDataList[k + 9];
+                                            double htmwordsFirst = 0;
+                                            byte i, j, s;
+
+                                            i = htmhight1wordsFirst[0];
+                                            j = htmhight2wordsFirst[0];
+                                            s = htmSignwordsFirst[0];
+                                            if (s == 0)
+                                            {
+                                                htmwordsFirst = ((i / 16) * 10 + i % 16);
+                                            }
+                                            else if (s == 0x02)
+                                            {
+
+                                                htmwordsFirst = ((i / 16) * 10 + i % 16) * 100 + ((j / 16) * 10 + j % 16);
+                                            }
+                                            else if (s == 0x10)
+                                            {
+                                                htmwordsFirst = 0 - ((i / 16) * 10 + i % 16);
+                                            }
+                                            else if (s == 0x12)
+                                            {
+                                                htmwordsFirst = 0 - ((i) * 100 + ((j / 16) * 10 + j % 16));
+                                            }
+                                            HTInputMaxFirst.Text = htmwordsFirst.ToString();
+                                            HTInputMaxFirst_T.Text = htmwordsFirst.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + htmwordsFirst.ToString();
+                                            //misure offset
+                                            byte[] htmmesiFirst = new byte[1];
+                                            htmmesiFirst[0] = recvDataList[k + 10];
+                                            string strMeasureOffsetFirst = System.BitConverter.ToString(htmmesiFirst);
+                                            int iMeasureOffsetFirst = int.Parse(strMeasureOffsetFirst);
+                                            HTZeroChangeFirst.Text = iMeasureOffsetFirst.ToString();
+                                            // On the thermocouple tab, 0x00 or 0x01 in the offset
+                                            // byte is logged as an RTD product. In that case
+                                            // button2's click handler is run straight away, while
+                                            // this parse is still in progress.
+                                            if (htmmesiFirst[0] == 0x00 || htmmesiFirst[0] == 0x01)
+                                            {
+                                                txtReceive.Text += "it's RTD product\r\n";
+                                                button2.PerformClick();
+                                            }
+                                            //Calibration
+                                            byte[] htmmescFirst = new byte[1];
+                                            htmmescFirst[0] = recvDataList[k + 11];
+                                            string strMeasCalFirst = System.BitConverter.ToString(htmmescFirst);
+                                            int iMeasCalFirst = int.Parse(strMeasCalFirst);
+                                            HTMaxChangeFirst.Text = iMeasCalFirst.ToString();
+                                            //一路输出
+                                            byte[] htmmixTFirst = new byte[1];
+                                            htmmixTFirst[0] = recvDataList[k + 12];
+                                            string strmixTFirst = System.BitConverter.ToString(htmmixTFirst);
+                                            // On this path any output or alarm code other than 00
+                                            // to 02 falls back to the first radio button.
+                                            if (strmixTFirst == "00")
+                                                HTFirstOutput0First.Checked = true;
+                                            else if (strmixTFirst == "01")
+                                                HTFirstOutput1First.Checked = true;
+                                            else if (strmixTFirst == "02")
+                                                HTFirstOutput2First.Checked = true;
+                                            else
+                                                HTFirstOutput0First.Checked = true;
+
+                                            //二路输出
+                                            byte[] htmmixtFirst = new byte[1];
+                                            htmmixtFirst[0] = recvDataList[k + 13];
+                                            string strmixFirst = System.BitConverter.ToString(htmmixtFirst);
+                                            if (strmixFirst == "00")
+                                                HTSecondOutput0First.Checked = true;
+                                            else if (strmixFirst == "01")
+                                                HTSecondOutput1First.Checked = true;
+                                            else if (strmixFirst == "02")
+                                                HTSecondOutput2First.Checked = true;
+                                            else
+                                                HTSecondOutput0First.Checked = true;
+
+                                            //报警
+                                            byte[] htmalermFirst = new byte[1];
+                                            htmalermFirst[0] = recvDataList[k + 14];
+                                            string stralermFirst = System.BitConverter.ToString(htmalermFirst);
+
+                                            if (stralermFirst == "00")
+                                                HTNoAlarmFirst.Checked = true;
+
+                                            else if (stralermFirst == "01")
+                                                HTLowAlarmFirst.Checked = true;
+                                            else if (stralermFirst == "02")
+                                                HTHighAlarmFirst.Checked = true;
+                                           
+
+                                            HTReadInfoFirst = false;
+                                        }
+                                    }
+                                }
+                                else if (0x81 == recvDataList[k + 2])
+                                {
+                                    // Channel-2 frame, marked by 0x81. It is applied once per
+                                    // HRReadInfoSecond or HTReadInfoSecond flag.
+                                    if (tabControl.SelectedTab == tabPage2)
+                                    {
+                                        if (HRReadInfoSecond)
+                                        {
+                                            txtReceive.Text += "связь установлена" + "  " + "\r\n";
+                                            if (PSData.setup_sequence > 0)
+                                            {
+                                                txtReceive.Text += "Настройка завершена" + " " + "\r\n";
+                                                {
+                                                    PSData.setup_sequence = 0;
+                                                }
+
+                                            }
+
+                                            else
+                                            {
+                                                // On this channel-2 RTD path, when no setup sequence
+                                                // is running, the log text differs from the other
+                                                // three paths.
+                                                txtReceive.Text += " учиться нормально" + " " + "\r\n";
+                                                PSData.setup_sequence = 0;
+                                            }
+                                            // This uses the same RTD code table as channel 1, but
+                                            // applied to RTD_list2, and unknown codes fall back to
+                                            // item 0.
+                                            if (recvDataList[k + 3] == 0x00)
+                                            {
+                                                HRTypePT100Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[0].ToString();
+                                            }
+                                            else if (0x01 == recvDataList[k + 3])
+                                            {
+                                                HRTypePT1000Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[1].ToString();
+                                            }
+
+                                            else if (0x02 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU50Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[2].ToString();
+                                            }
+
+                                            else if (0x03 == recvDataList[k + 3])
+                                            {
+                                                HRTypeG53Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[3].ToString();
+                                            }
+                                            else if (0x04 == recvDataList[k + 3])
+                                            {
+                                                HRTypeNi1000Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[4].ToString();
+                                            }
+                                            else if (0x05 == recvDataList[k + 3])
+                                            {
+                                                HRTypePT1000_R0Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[5].ToString();
+                                            }
+                                            else if (0x06 == recvDataList[k + 3])
+                                            {
+                                                HRTypePT100_R1Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[6].ToString();
+                                            }
+                                            else if (0x07 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU50_R0Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[7].ToString();
+                                            }
+                                            else if (0x08 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU50_R1Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[8].ToString();
+                                            }
+                                            else if (0x09 == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU100_R0Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[9].ToString();
+                                            }
+                                            else if (0x0a == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU100_R1Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[10].ToString();
+                                            }
+                                            else if (0x0b == recvDataList[k + 3])
+                                            {
+                                                HRTypeNi100_R0Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[11].ToString();
+
+                                            }
+                                            else if (0x0c == recvDataList[k + 3])
+                                            {
+                                                HRTypeNi1000_R0Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[12].ToString();
+                                            }
+                                            else if (0x0d == recvDataList[k + 3])
+                                            {
+                                                HRTypeCU53_R0Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[13].ToString();
+                                            }
+                                            else
+                                            {
+                                                HRTypePT100Second.Checked = true;
+                                                RTD_list2.Text = RTD_list2.Items[0].ToString();
+                                            }
+                                            //零点
+                                            byte[] Hrhight1Second = new byte[1];
+                                            Hrhight1Second[0] = recvDataList[k + 4];
+                                            byte[] Hrhight2Second = new byte[1];
+                                            Hrhight2Second[0] = recvDataList[k + 5];
+                                            byte[] HrSignSecond = new byte[1];
+                                            HrSignSecond[0] = recvDataList[k + 6];
+                                            byte hrhightSecond, hrlowSecond, hrsignSecond;
+                                            double hr_zero_Second = 0;
+                                            hrhightSecond = Hrhight1Second[0];
+                                            hrlowSecond = Hrhight2Second[0];
+                                            hrsignSecond = HrSignSecond[0];
+                                            if (hrsignSecond == 0)
+                                            {
+                                                hr_zero_Second = ((hrhightSecond / 16) * 10 + hrhightSecond % 16);
+                                            }
+                                            else if (hrsignSecond == 2)
+                                            {
+
+                                                hr_zero_Second = ((hrhightSecond / 16) * 10 + hrhightSecond % 16) * 100 + ((hrlowSecond / 16) * 10 + hrlowSecond % 16);
+                                            }
+                                            else if (hrsignSecond == 3)
+                                            {
+
+                                            }
+                                            else if (hrsignSecond == 0x10)
+                                            {
+                                                hr_zero_Second = 0 - ((hrhightSecond / 16) * 10 + hrhightSecond % 16);
+                                            }
+                                            else if (hrsignSecond == 0x12)
+                                            {
+                                                hr_zero_Second = 0 - ((hrhightSecond) * 100 + ((hrlowSecond / 16) * 10 + hrlowSecond % 16));
+                                            }
+
+                                            HRInputZeroSecond.Text = hr_zero_Second.ToString();
+                                            HRInputZeroSecond_T.Text = hr_zero_Second.ToString();
+                                            txtReceive.Text += "\r\nLowT=: " + hr_zero_Second.ToString();
+                                            // 量程
+                                            byte[] Hrhight1wordsSecond = new byte[1];
+                                            Hrhight1wordsSecond[0] = recvDataList[k + 7];
+                                            byte[] Hrhight2wordsSecond = new byte[1];
+                                            Hrhight2wordsSecond[0] = recvDataList[k + 8];
+                                            byte[] HrSignwordsSecond = new byte[1];
+                                            HrSignwordsSecond[0] = recvDataList[k + 9];
+                                            double hrwordsSecond = 0;
+                                            byte a, b, c;
+
+                                            a = Hrhight1wordsSecond[0];
+                                            b = Hrhight2wordsSecond[0];
+                                            c = HrSignwordsSecond[0];
+                                            if (c == 0)
+                                            {
+                                                hrwordsSecond = ((a / 16) * 10 + a % 16);
+                                            }
+                                            else if (c == 0x02)
+                                            {
+
+                                                hrwordsSecond = ((a / 16) * 10 + a % 16) * 100 + ((b / 16) * 10 + b % 16);
+                                            }
+                                            else if (c == 0x10)
+                                            {
+                                                hrwordsSecond = 0 - ((a / 16) * 10 + a % 16);
+                                            }
+                                            else if (c == 0x12)
+                                            {
+                                                hrwordsSecond = 0 - ((a) * 100 + ((b / 16) * 10 + b % 16));
+                                            }
+                                            HRInputMaxSecond.Text = hrwordsSecond.ToString();
+                                            HRInputMaxSecond_T.Text = hrwordsSecond.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + hrwordsSecond.ToString();
+                                            //misure offset
+                                            byte[] hrmesiSecond = new byte[1];
+                                            hrmesiSecond[0] = recvDataList[k + 10];
+                                            string strMeasureOffsetSecond = System.BitConverter.ToString(hrmesiSecond);
+                                            int iMeasureOffsetSecond = int.Parse(strMeasureOffsetSecond);
+                                            HRZeroChangeSecond.Text = iMeasureOffsetSecond.ToString();
+                                          
+                                            //Calibration
+                                            byte[] hrmescSecond = new byte[1];
+                                            hrmescSecond[0] = recvDataList[k + 11];
+                                            string strMeasCalSecond = System.BitConverter.ToString(hrmescSecond);
+                                            int iMeasCalSecond = int.Parse(strMeasCalSecond);
+                                            HRMaxChangeSecond.Text = iMeasCalSecond.ToString();
+                                           
+                                            //二路输出
+                                            byte[] hrmixtSecond = new byte[1];
+                                            // In the channel-2 frame, the output mode is read from
+                                            // k+12 and shown on the second-output buttons. Byte
+                                            // k+13 is not read on this path.
+                                            hrmixtSecond[0] = recvDataList[k + 12];
+                                            string strmixSecond = System.BitConverter.ToString(hrmixtSecond);
+                                            if (strmixSecond == "00")
+                                                HRSecondOutput0Second.Checked = true;
+                                            else if (strmixSecond == "01")
+                                                HRSecondOutput1Second.Checked = true;
+                                            else if (strmixSecond == "02")
+                                                HRSecondOutput2Second.Checked = true;
+                                            else
+                                                HRSecondOutput0Second.Checked = true;
+                                            //报警
+                                           
+                                            byte[] hralermSecond = new byte[1];
+                                            // The alarm mode still sits at k+14 in the channel-2
+                                            // frame.
+                                            hralermSecond[0] = recvDataList[k + 14];
+                                            string stralermSecond = System.BitConverter.ToString(hralermSecond);
+
+                                            if (stralermSecond == "00")
+                                                HRNoAlarmSecond.Checked = true;
+
+                                            else if (stralermSecond == "01")
+                                                HRLowAlarmSecond.Checked = true;
+                                            else if (stralermSecond == "02")
+                                                HRHighAlarmSecond.Checked = true;
+                                            else
+                                                HRNoAlarmSecond.Checked = true;
+
+                                            HRReadInfoSecond = false;
+                                        }
+                                    }
+
+                                    else if (tabControl.SelectedTab == tabPage3)
+                                    {
+                                        if (HTReadInfoSecond)
+                                        {
+                                            txtReceive.Text += "связь установлена" + "  " + "\r\n";
+                                            if (PSData.setup_sequence > 0)
+                                            {
+                                                txtReceive.Text += "Настройка завершена" + " " + "\r\n";
+                                                {
+                                                    PSData.setup_sequence = 0;
+                                                }
+
+                                            }
+
+                                            else
+                                            {
+                                                txtReceive.Text += "данные переданы" + " " + "\r\n";
+                                                PSData.setup_sequence = 0;
+                                            }
+                                            // This is the thermocouple code table for channel 2.
+                                            // Codes 0x01 to 0x09 are valid, and anything else
+                                            // falls back to the first item.
+                                            if (0x01 == recvDataList[k + 3])
+                                            {
+                                                HTTypeKSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[0].ToString();
+                                            }
+                                            else if (0x02 == recvDataList[k + 3])
+                                            {
+                                                HTTypeSSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[1].ToString();
+                                            }
+
+                                            else if (0x03 == recvDataList[k + 3])
+                                            {
+                                                HTTypeESecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[2].ToString();
+                                            }
+
+                                            else if (0x04 == recvDataList[k + 3])
+                                            {
+                                                HTTypeJSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[3].ToString();
+                                            }
+                                            else if (0x05 == recvDataList[k + 3])
+                                            {
+                                                HTTypeBSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[4].ToString();
+                                            }
+                                            else if (0x06 == recvDataList[k + 3])
+                                            {
+                                                HTTypeTSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[5].ToString();
+                                            }
+                                            else if (0x07 == recvDataList[k + 3])
+                                            {
+                                                HTTypeRSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[6].ToString();
+                                            }
+                                            else if (0x08 == recvDataList[k + 3])
+                                            {
+                                                HTTypeNSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[7].ToString();
+                                            }
+                                            else if (0x09 == recvDataList[k + 3])
+                                            {
+                                                HTTypeLSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[8].ToString();
+                                            }
+                                            else
+                                            {
+                                                HTTypeKSecond.Checked = true;
+                                                TC_list2.Text = TC_list2.Items[0].ToString();
+                                            }
+                                            //零点
+                                            byte[] hmhight1Second = new byte[1];
+                                            hmhight1Second[0] = recvDataList[k + 4];
+                                            byte[] hmhight2Second = new byte[1];
+                                            hmhight2Second[0] = recvDataList[k + 5];
+                                            byte[] hmSignSecond = new byte[1];
+                                            hmSignSecond[0] = recvDataList[k + 6];
+                                            byte hmhightSecond, hmlowSecond, hmsignSecond;
+                                            double hm_zero_Second = 0;
+                                            hmhightSecond = hmhight1Second[0];
+                                            hmlowSecond = hmhight2Second[0];
+                                            hmsignSecond = hmSignSecond[0];
+                                            if (hmsignSecond == 0)
+                                            {
+                                                hm_zero_Second = ((hmhightSecond / 16) * 10 + hmhightSecond % 16);
+                                            }
+                                            else if (hmsignSecond == 2)
+                                            {
+
+                                                hm_zero_Second = ((hmhightSecond / 16) * 10 + hmhightSecond % 16) * 100 + ((hmlowSecond / 16) * 10 + hmlowSecond % 16);
+                                            }
+                                            else if (hmsignSecond == 3)
+                                            {
+
+                                            }
+                                            else if (hmsignSecond == 0x10)
+                                            {
+                                                hm_zero_Second = 0 - ((hmhightSecond / 16) * 10 + hmhightSecond % 16);
+                                            }
+                                            else if (hmsignSecond == 0x12)
+                                            {
+                                                hm_zero_Second = 0 - ((hmhightSecond) * 100 + ((hmlowSecond / 16) * 10 + hmlowSecond % 16));
+                                            }
+
+                                            HTInputZeroSecond.Text = hm_zero_Second.ToString();
+                                            HTInputZeroSecond_T.Text = hm_zero_Second.ToString();
+                                            txtReceive.Text += "\r\nLowT=: " + hm_zero_Second.ToString();
+                                            // 量程
+                                            byte[] hmhight1wordsSecond = new byte[1];
+                                            hmhight1wordsSecond[0] = recvDataList[k + 7];
+                                            byte[] hmhight2wordsSecond = new byte[1];
+                                            hmhight2wordsSecond[0] = recvDataList[k + 8];
+                                            byte[] hmSignwordsSecond = new byte[1];
+                                            hmSignwordsSecond[0] = recvDataList[k + 9];
+                                            double hmwordsSecond = 0;
+                                            byte d, m, f;
+
+                                            d = hmhight1wordsSecond[0];
+                                            m = hmhight2wordsSecond[0];
+                                            f = hmSignwordsSecond[0];
+                                            if (f == 0)
+                                            {
+                                                hmwordsSecond = ((d / 16) * 10 + d % 16);
+                                            }
+                                            else if (f == 0x02)
+                                            {
+
+                                                hmwordsSecond = ((d / 16) * 10 + d % 16) * 100 + ((m / 16) * 10 + m % 16);
+                                            }
+                                            else if (f == 0x10)
+                                            {
+                                                hmwordsSecond = 0 - ((d / 16) * 10 + d % 16);
+                                            }
+                                            else if (f == 0x12)
+                                            {
+                                                hmwordsSecond = 0 - ((d) * 100 + ((m / 16) * 10 + m % 16));
+                                            }
+                                            HTInputMaxSecond.Text = hmwordsSecond.ToString();
+                                            HTInputMaxSecond_T.Text = hmwordsSecond.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + hmwordsSecond.ToString();
+                                            //misure offset
+                                            byte[] htmmesiSecond = new byte[1];
+                                            htmmesiSecond[0] = recvDataList[k + 10];
+                                            string strMeasureOffsetSecond = System.BitConverter.ToString(htmmesiSecond);
+                                            int iMeasureOffsetSecond = int.Parse(strMeasureOffsetSecond);
+                                            HTZeroChangeSecond.Text = iMeasureOffsetSecond.ToString();
+                                          
+                                            //Calibration
+                                            byte[] htmmescSecond = new byte[1];
+                                            htmmescSecond[0] = recvDataList[k + 11];
+                                            string strMeasCalSecond = System.BitConverter.ToString(htmmescSecond);
+                                            int iMeasCalSecond = int.Parse(strMeasCalSecond);
+                                            HTMaxChangeSecond.Text = iMeasCalSecond.ToString();
+                                           
+                                            //二路输出
+                                            byte[] htmmixtSecond = new byte[1];
+                                            // As on the RTD side, channel 2 takes its output mode
+                                            // from k+12 and skips k+13.
+                                            htmmixtSecond[0] = recvDataList[k + 12];
+                                            string strmixSecond = System.BitConverter.ToString(htmmixtSecond);
+                                            if (strmixSecond == "00")
+                                                HTSecondOutput0Second.Checked = true;
+                                            else if (strmixSecond == "01")
+                                                HTSecondOutput1Second.Checked = true;
+                                            else if (strmixSecond == "02")
+                                                HTSecondOutput2Second.Checked = true;
+                                            else
+                                                HTSecondOutput0Second.Checked = true;
+                                            //报警
+                                           
+                                            byte[] htmalermSecond = new byte[1];
+                                            htmalermSecond[0] = recvDataList[k + 14];
+                                            string stralermSecond = System.BitConverter.ToString(htmalermSecond);
+
+                                            if (stralermSecond == "00")
+                                                HTNoAlarmSecond.Checked = true;
+
+                                            else if (stralermSecond == "01")
+                                                HTLowAlarmSecond.Checked = true;
+                                            else if (stralermSecond == "02")
+                                                HTHighAlarmSecond.Checked = true;
+                                            else
+                                                HTNoAlarmSecond.Checked = true;
+                                         
+                                            HTReadInfoSecond = false;
+                                        }
+                                    }
+                                }
+                            }
+                            else if (0x33 == recvDataList[k + 1] && PSData.HTTempAdjust == 0)
+                            {
+                                byte[] tmphight1 = new byte[1];
+                                tmphight1[0] = recvDataList[k + 4];
+                                byte[] tmphight2 = new byte[1];
+                                tmphight2[0] = recvDataList[k + 5];
+                                byte[] tmpSign = new byte[1];
+                                tmpSign[0] = recvDataList[k + 6];
+                                // 0xaa in k+6 means a positive temperature. For example, 0x23 0x50
+                                // gives 23 + 50/100 = 23.5, which is shown as "+23.5". Any marker
+                                // other than 0xaa or 0xfa leaves the display unchanged.
+                                if (0xaa == tmpSign[0])
+                                {
+                                    byte hight, low, sign;
+                                    double T = 0;
+                                    hight = tmphight1[0];
+                                    low = tmphight2[0];
+                                    sign = tmpSign[0];
+                                    double hext, loww;
+                                    hext = (double)((hight / 16) * 10 + hight % 16);
+                                    loww = (double)((low / 16) * 10 + low % 16);
+                                    T = hext + loww/100;
+                                    tmpSign[0] = 0;
+                                    if (tmphight2[0] == 0x00)//第二个值是否为0
+                                    {
+                                        Temp_box.Text = "+" + T.ToString("0.0");
+                                        Temp_box_T.Text = "+" + T.ToString("0.0");
+                                        txtReceive.Text += "\r\n CJC Temp: +" + T.ToString("0.0");
+                                        
+                                        
+
+                                    }
+                                    else
+                                    {
+                                        Temp_box.Text = "+" + T.ToString("0.0");
+                                        Temp_box_T.Text = "+" + T.ToString("0.0");
+                                        txtReceive.Text += "\r\n CJC Temp: +" + T.ToString("0.0");
+                                        
+                                      
+                                    }
+                                }
+
+                                else if (250 == tmpSign[0])
+                                {
+                                    byte hight, low;
+                                    byte temperature1;
+                                    byte temperature2;
+                                    hight = tmphight1[0];
+                                    low = tmphight2[0];
+                                    // 0xff - hight + 1 reverses that two's complement, so 0xEB
+                                    // becomes 0x15. The next line then BCD-decodes 0x15 to 15.
+                                    // With a low byte of 0x50, the result is shown as "-15.5".
+                                    temperature1 = (byte)(0xff - hight + 1);
+                                    temperature1 = (byte)((temperature1 / 16) * 10 + (temperature1 % 16));
+                                    temperature2 = (byte)((low / 16) * 10 + (low % 16));
+                                    double Temperature;
+                                    Temperature = (double)(temperature1 + (temperature2 / 100.0));
+                                    tmpSign[0] = 0;
+                                    if (tmphight2[0] == 0x00)
+
+                                    {
+                                        Temp_box.Text = "-" + Temperature.ToString("0.0");
+                                        Temp_box_T.Text = "-" + Temperature.ToString("0.0");
+                                        txtReceive.Text += "\r\n CJC Temp: -" + Temperature.ToString("0.0");
+                                        
+                                        
+
+                                    }
+                                    else
+                                    {
+                                        Temp_box.Text = "-" + Temperature.ToString("0.0");
+                                        Temp_box_T.Text = "-" + Temperature.ToString("0.0");
+                                        txtReceive.Text += "\r\n CJC Temp: -" + Temperature.ToString("0.0");
+                                     
+                                      
+                                    }
+                                }
+
+                            }
+                        
+                        }
+
+                    }
+                    // After a binary frame, the whole buffer is cleared, including any bytes that
+                    // came after the terminator.
+                    recvDataList.Clear();
+                    // Move the caret to the end and scroll, so the newest log lines stay in view.
+                    txtReceive.Select(txtReceive.TextLength, 0);
+                    txtReceive.ScrollToCaret();
+                    return;
+                }
+
+                int total_len = 0;
+                int index = 0;
+                string total_data = null;
+                string indexz = null;
+                // Text path: each received byte becomes one character with the same code point, so
+                // the device's ASCII reply is rebuilt as a string. Bytes are collected only for
+                // the who_click values listed. For any other request, total_data stays null and
+                // the branches below are skipped.
+                for (; index < recvDataList.Count; index++)//读数据
+                {
+
+                    if (PSData.who_click == "read_r1" || PSData.who_click == "read_r2" || PSData.who_click == "read_ou1" || PSData.who_click == "read_ou2" || PSData.who_click == "reset_offset_r1" || PSData.who_click == "reset_offset_r2" || PSData.who_click == "read_TR1" || PSData.who_click == "read_TR2" || PSData.who_click == "buchang_r1" || PSData.who_click == "buchang_r2")
+                    {
+                        total_data += char.ConvertFromUtf32((int)recvDataList[index]);
+                    }
+                    if (PSData.who_click == "read_all_data" || PSData.who_click == "readTC_all_data")
+                    {
+                        total_data += char.ConvertFromUtf32((int)recvDataList[index]);
+                        
+                    }
+                }
+                // total_len and indexs hold the reply length and an unchanged copy of the text.
+                // The read_r1 and read_r2 branch parses that copy.
+                total_len = index;
+                string indexs = total_data;
+                string str_data = total_data;
+
+
+                // Offset reset, TR read and compensation replies are logged exactly as received.
+                if (str_data != null && (PSData.who_click == "reset_offset_r1" || PSData.who_click == "reset_offset_r2"))
+                {
+                  
+                    txtReceive.Text += total_data;
+
+
+                }
+                if (str_data != null && (PSData.who_click == "read_TR1" || PSData.who_click == "read_TR2" || PSData.who_click == "buchang_r1" || PSData.who_click == "buchang_r2"))
+                {
+                   
+                    txtReceive.Text += total_data;
+
+
+                }
+
+                // Full RTD readout. "HR" is renamed to "RTD" and blank lines are collapsed before
+                // anything is searched for or logged.
+                if (str_data != null && PSData.who_click == "read_all_data") //读取全部数据
+                {
+                    string new_str_data_2;
+
+                    string new_str_data_3;
+                   
+               
+                    int s = 0;
+                    int n = 0;
+                    int r = 0;
+        
+
+                    new_str_data_2 = str_data.Replace("HR", "RTD");
+
+                    new_str_data_3 = new_str_data_2.Replace("\r\n\r\n", "\r\n");
+
+                    // Four-wire mode is detected only by the word "Fourline" appearing anywhere in
+                    // the reply.
+                    if (new_str_data_3.Contains("Fourline"))
+                    {
+                        four_line.Checked = true;
+                    }
+                    else four_line.Checked = false;
+                    int ll = 0;
+                    // If the reply contains no "RTD", IndexOf returns -1 and Substring throws,
+                    // which ends the tick through the catch. Finding it stops send_delay, switches
+                    // to the RTD tab, and sets hr_tc_click to 2.
+                    ll = new_str_data_3.IndexOf("RTD");
+                    if (new_str_data_3.Substring(ll, 3) == "RTD")
+                    {
+                        send_delay.Enabled = false;//调度
+                        tabControl.SelectedTab = tabPage2;
+                        hr_tc_click = 2;
+                    }
+                   
+
+                    // Only two slices are logged: the text before "output", and the text from
+                    // "Input" up to "Temper". All four markers must be present, and in that order,
+                    // or Substring throws.
+                    s = new_str_data_3.IndexOf("output");
+                    n = new_str_data_3.IndexOf("Input");
+                    r = new_str_data_3.IndexOf("Temper");
+                    int q = new_str_data_3.IndexOf("Line");
+                    indexz = new_str_data_3.Substring(0, s);
+                    txtReceive.Text += indexz;
+                    indexz = new_str_data_3.Substring(n, r - n);
+                    txtReceive.Text += indexz;
+                    // Clearing who_click here keeps the later branches from handling the same
+                    // reply again.
+                    PSData.who_click = "";
+
+                }
+                if (PSData.who_click == "readTC_all_data") //读所有TC
+                {
+
+
+                    string new_str_data_4;
+                    string new_str_data_5;
+                    string new_str_data_6;
+                    string new_str_data_8;
+                    int s = 0;
+                    int n = 0;
+                    
+
+                    // Full thermocouple readout. The text is normalised in this order: blank lines
+                    // are collapsed, "OU_type" becomes a new line with "TC_type", "HT_" becomes
+                    // "TC_", and "degree" becomes "Degree". The "TC" search further down depends
+                    // on these renames.
+                    new_str_data_5 = str_data.Replace("\r\n\r\n", "\r\n");
+
+                    new_str_data_6 = new_str_data_5.Replace("OU_type", "\r\nTC_type");
+
+                    new_str_data_4 = new_str_data_6.Replace("HT_", "TC_");
+
+                    new_str_data_8 = new_str_data_4.Replace("degree", "Degree");
+
+                    int ee = 0;
+                    // Finding "TC" stops send_delay, switches to the thermocouple tab, sets
+                    // hr_tc_click to 1 and starts read_data_timer.
+                    ee = new_str_data_8.IndexOf("TC");
+                    if (new_str_data_8.Substring(ee, 2) == "TC")
+                    {
+                        send_delay.Enabled = false;//调度
+                        tabControl.SelectedTab = tabPage3;
+                        hr_tc_click = 1;
+                        read_data_timer.Enabled = true;
+                    }
+
+                    // The log gets the text before "out", followed by everything from "Temp:"
+                    // onwards. If either marker is missing, Substring throws.
+                    s = new_str_data_8.IndexOf("out");
+                    n = new_str_data_8.IndexOf("Temp:");
+                  
+
+                    str_data = new_str_data_8.Substring(0, s);
+                    txtReceive.Text += str_data;
+                    str_data = new_str_data_8.Substring(n);
+                    txtReceive.Text += str_data;
+                    PSData.who_click = "";
+
+                }
+
+
+                // Per-channel RTD read. The version string runs from "HR" up to "-PT10". The
+                // channel-1 block runs from "Input resister:" up to "Temperature:", or up to
+                // "Cold" if "Temperature:" is absent.
+                if (str_data != null && (PSData.who_click == "read_r1" || PSData.who_click == "read_r2"))//读取HR
+                {
+                    string hr_firstinf, hr_secondinf, hr1_s, hr2_s, hr_fs;
+                    int x = 0;
+                    int y = 0;
+
+
+                    hr_firstinf = "";
+                    hr_secondinf = "";
+                    hr1_s = "";
+                    hr2_s = "";
+                    hr_fs = "";
+                    x = 0;
+                    y = 0;
+                    {
+                        x = indexs.IndexOf("HR");
+                        y = indexs.IndexOf("-PT10");
+                        hr_firstinf = indexs.Substring(x, y - x);
+                        x = indexs.IndexOf("Input resister:");
+                        y = indexs.IndexOf("Temperature:");
+                        if (y == -1) y = indexs.IndexOf("Cold");
+                        hr1_s = indexs.Substring(x, y - x);
+                        // The channel-2 block is taken only when "Input resister2:" is present. It
+                        // ends at "Temperature2:".
+                        int i = indexs.IndexOf("Input resister2:");
+                        int j = indexs.IndexOf("Temperature2:");
+                       
+                        if (i != -1)  hr2_s = indexs.Substring(i, j - i);
+               
+
+                        // One reply holds both channels, and who_click decides which part is
+                        // logged. hr_fs and hr_secondinf are always empty at this point.
+                        if (PSData.who_click == "read_r1")
+                        {
+
+                            txtReceive.Text += "Software Version:" + hr_firstinf + "\r\n" + hr1_s + hr_fs + "\r\n";
+                        }
+                        if (PSData.who_click == "read_r2")
+                        {
+                            txtReceive.Text += hr2_s + hr_secondinf + "\r\n";
+                        }
+                    }
+                }
+
+
+                // Per-channel thermocouple read. The version string runs from "HT" up to "High:".
+                // The channel-1 block runs from "v_in=:" up to "v_in2=:", or up to "COLD T" when
+                // there is no second channel.
+                if (str_data != null && (PSData.who_click == "read_ou1" || PSData.who_click == "read_ou2"))//读取TC
+                {
+                    string tm1_1, tm2_1, tm1_2, tm1_s, tm2_s;
+                    int x = 0;
+                    int y = 0;
+
+
+                    tm1_1 = "";
+                    tm1_2 = "";
+                    tm2_1 = "";
+                    tm1_s = "";
+                    tm2_s = "";
+                    x = 0;
+                    y = 0;
+                    x = str_data.IndexOf("HT");
+                    y = str_data.IndexOf("High:");
+                    tm1_1 = str_data.Substring(x, y - x);
+                    int i = str_data.IndexOf("v_in=:");
+                    int j = str_data.IndexOf("v_in2=:");
+                    if (j == -1) j = str_data.IndexOf("COLD T");
+                    tm1_s = str_data.Substring(i, j - i);
+                    // The channel-2 block is taken only when "v_in2=:" is present. It runs up to
+                    // "COLD T".
+                    int k = str_data.IndexOf("v_in2=:");
+               
+                    int l = str_data.IndexOf("COLD T");
+                    if (k != -1) tm2_s = str_data.Substring(k, l - k);
+
+
+                    if (PSData.who_click == "read_ou1")
+                    {
+                        txtReceive.Text += "Software Version:" + tm1_1 + "\r\n" + tm1_2 + tm1_s + "\r\n";
+                    }
+
+                    if (PSData.who_click == "read_ou2")
+                    {
+                        txtReceive.Text += tm2_1  + tm2_s + "\r\n";                     
+                    }
+                }
+
+                // The buffer is cleared only when the tick finishes without an exception. If any
+                // of the parsing above throws, the received bytes stay in place for the next tick.
+                recvDataList.Clear();
+                txtReceive.Select(txtReceive.TextLength, 0);
+                txtReceive.ScrollToCaret();
+            }
+            catch (Exception)
+            {
+                
+
+            }
+        }
+    }
+}
