@@ -1,11 +1,28 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.Threading;
 
 namespace ConfigApp
 {
     public partial class Form1 : Form
     {
+        private SerialPort serialport = new SerialPort();
+        private byte[] realSendData = new byte[16];
+        private List<byte> recvDataList = new List<byte>();
+        private int number;
+        private int hr_tc_click;
+        private float X, Y;
+        private bool HRReadInfoFirst, HRReadInfoSecond, HTReadInfoFirst, HTReadInfoSecond;
+        private DateTime HRStartDTFirst, HRStartDTSecond, HTStartDTFirst, HTStartDTSecond;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Tick handler that parses whatever bytes have built up in recvDataList since the last
         /// tick. It handles two kinds of data. The first is binary frames that end in a 0xda byte:
@@ -1344,6 +1361,377 @@ namespace ConfigApp
                 
 
             }
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            cbSerial.Items.Clear();
+            cbSerial.Items.AddRange(SerialPort.GetPortNames());
+            if (cbSerial.Items.Count > 0)
+                cbSerial.SelectedIndex = 0;
+            X = this.Width;
+            Y = this.Height;
+            setTag(this);
+        }
+
+        /// <summary>
+        /// Stores "width;height;left;top;fontSize" in every child's Tag, the format setControls reads.
+        /// </summary>
+        private void setTag(Control cons)
+        {
+            foreach (Control con in cons.Controls)
+            {
+                con.Tag = con.Width + ";" + con.Height + ";" + con.Left + ";" + con.Top + ";" + con.Font.Size;
+                if (con.Controls.Count > 0)
+                    setTag(con);
+            }
+        }
+
+        private void btnSwitch_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (serialport.IsOpen == false)
+                {
+                    serialport.PortName = cbSerial.Text;
+                    serialport.ReadTimeout = 100;
+                    serialport.Open();
+                    new Thread(readPort) { IsBackground = true }.Start();
+                    btnSwitch.Text = "Отключить";
+                }
+                else
+                {
+                    serialport.Close();
+                    btnSwitch.Text = "Подключить";
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, PSData.errMark);
+            }
+        }
+
+        /// <summary>
+        /// Mono never raises DataReceived, so this thread reads the port while it is open and hands
+        /// each chunk to the UI thread, where recv_timer passes it on to recvDataTimer.
+        /// </summary>
+        private void readPort()
+        {
+            byte[] buf = new byte[PSData.recvDataMaxLen];
+            try
+            {
+                while (serialport.IsOpen)
+                {
+                    try
+                    {
+                        int n = serialport.Read(buf, 0, buf.Length);
+                        byte[] chunk = new byte[n];
+                        Array.Copy(buf, chunk, n);
+                        BeginInvoke(new Action(() =>
+                        {
+                            recvDataList.AddRange(chunk);
+                            recv_timer.Stop();
+                            recv_timer.Start();
+                        }));
+                    }
+                    catch (TimeoutException)
+                    {
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// CRC-16/MODBUS over data[0..len-1], low byte first.
+        /// </summary>
+        private byte[] crc16(byte[] data, int len)
+        {
+            int crc = 0xFFFF;
+            for (int i = 0; i < len; i++)
+            {
+                crc ^= data[i];
+                for (int j = 0; j < 8; j++)
+                {
+                    if ((crc & 1) != 0)
+                        crc = (crc >> 1) ^ 0xA001;
+                    else
+                        crc >>= 1;
+                }
+            }
+            return new byte[] { (byte)(crc & 0xFF), (byte)(crc >> 8) };
+        }
+
+        /// <summary>
+        /// The same CRC as crc16, high byte first.
+        /// </summary>
+        private byte[] crc16_tst(byte[] data, int len)
+        {
+            byte[] crc = crc16(data, len);
+            return new byte[] { crc[1], crc[0] };
+        }
+
+        private bool isIntegerNumberic(string s)
+        {
+            return System.Text.RegularExpressions.Regex.IsMatch(s, @"\A[0-9]+\z");
+        }
+
+        /// <summary>
+        /// Encodes a whole number from -999 to 9999 as recvDataTimer_Tick decodes it: W and S are
+        /// the high and low two decimal digits, DW the format (0, 2, 0x10 or 0x12).
+        /// </summary>
+        private bool calValue(string text, ref string W, ref string S, ref int DW)
+        {
+            int value;
+            if (int.TryParse(text, out value) == false || value < -999 || value > 9999)
+            {
+                MessageBox.Show("数字范围-999-9999", PSData.errMark);
+                return false;
+            }
+            if (value >= 100)
+            {
+                W = (value / 100).ToString();
+                S = (value % 100).ToString();
+                DW = 2;
+            }
+            else if (value >= 0)
+            {
+                W = value.ToString();
+                S = "0";
+                DW = 0;
+            }
+            else if (value >= -99)
+            {
+                W = (-value).ToString();
+                S = "0";
+                DW = 16;
+            }
+            else
+            {
+                W = (-value / 100).ToString();
+                S = (-value % 100).ToString();
+                DW = 18;
+            }
+            return true;
+        }
+
+        private void send_data(int len, byte[] data)
+        {
+            sendToUart.Text += BitConverter.ToString(data, 0, len) + "\r\n";
+        }
+
+        private void delay_timer1_Tick(object sender, EventArgs e)
+        {
+            delay_timer1.Enabled = false;
+            if (serialport.IsOpen == false)
+            {
+                delay_timer1.Enabled = false;
+                MessageBox.Show("Выберите порт и подлкючите устройство!", PSData.errMark);
+                return;
+            }
+
+            try
+            {
+                byte[] readHRData = new byte[] { 83, 82, 128, 189, 17 };
+                serialport.Write(readHRData, 0, readHRData.Length);
+                send_data(readHRData.Length, readHRData);
+                HRReadInfoFirst = true;
+                HRStartDTFirst = DateTime.Now;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, PSData.errMark);
+            }
+        }
+
+        private void btnHRReadInfoFirst_Click(object sender, EventArgs e)
+        {
+            delay_timer1.Enabled = true;
+        }
+
+        private void btnHRReadInfoSecond_Click(object sender, EventArgs e)
+        {
+            delay_timer3.Enabled = true;
+        }
+
+        private void btnHTReadInfoFirst_Click(object sender, EventArgs e)
+        {
+            delay_timer5.Enabled = true;
+        }
+
+        private void btnHTReadInfoSecond_Click(object sender, EventArgs e)
+        {
+            delay_timer7.Enabled = true;
+        }
+
+        private void btnHRSendFirst_Click(object sender, EventArgs e)
+        {
+            PSData.setup_sequence = 1;
+            delay_timer2.Enabled = true;
+            Delay(500);
+            delay_timer1.Enabled = true;
+        }
+
+        private void btnHRSendSecond_Click(object sender, EventArgs e)
+        {
+            PSData.setup_sequence = 1;
+            delay_timer4.Enabled = true;
+            Delay(500);
+            delay_timer3.Enabled = true;
+        }
+
+        private void btnHTSendFirst_Click(object sender, EventArgs e)
+        {
+            PSData.setup_sequence = 1;
+            delay_timer6.Enabled = true;
+            Delay(500);
+            delay_timer5.Enabled = true;
+        }
+
+        private void btnHTSendSecond_Click(object sender, EventArgs e)
+        {
+            PSData.setup_sequence = 1;
+            delay_timer8.Enabled = true;
+            Delay(500);
+            delay_timer7.Enabled = true;
+        }
+
+        private void Timer_flash_Click(object sender, EventArgs e)
+        {
+            if (serialport.IsOpen == false)
+            {
+                MessageBox.Show("Выберите порт и подлкючите устройство!", PSData.errMark);
+                return;
+            }
+            Timer_tick_Flash.Enabled = true;
+        }
+
+        private void Timer_tick_Flash_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                byte[] readCJCData = new byte[] { 83, 51, 128, 148, 129 };
+                serialport.Write(readCJCData, 0, readCJCData.Length);
+                send_data(readCJCData.Length, readCJCData);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void Stop_flash_Click(object sender, EventArgs e)
+        {
+            Timer_tick_Flash.Enabled = false;
+        }
+
+        private void dev_model1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (dev_model1.Checked)
+            {
+                groupBox6.Enabled = false;
+                groupBox14.Enabled = false;
+                panel26.Enabled = false;
+                panel29.Enabled = false;
+            }
+        }
+
+        private void dev_model2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (dev_model2.Checked)
+            {
+                groupBox6.Enabled = false;
+                groupBox14.Enabled = false;
+                panel26.Enabled = true;
+                panel29.Enabled = true;
+            }
+        }
+
+        private void dev_model3_CheckedChanged(object sender, EventArgs e)
+        {
+            if (dev_model3.Checked)
+            {
+                groupBox6.Enabled = true;
+                groupBox14.Enabled = true;
+                panel26.Enabled = false;
+                panel29.Enabled = false;
+            }
+        }
+
+        private void btnClearRecvTxt_Click(object sender, EventArgs e)
+        {
+            txtReceive.Text = "";
+        }
+
+        private void clearSendData_Click(object sender, EventArgs e)
+        {
+            sendToUart.Text = "";
+        }
+
+        private void button1_Click_1(object sender, EventArgs e)
+        {
+            Environment.Exit(0);
+        }
+
+        private void FlashSecu_Click(object sender, EventArgs e)
+        {
+            lock_timer_Tick(sender, e);
+        }
+
+        private void FlashUnsecu_Click(object sender, EventArgs e)
+        {
+            un_lock_timer_Tick(sender, e);
+        }
+
+        private void wait_1S_Tick(object sender, EventArgs e)
+        {
+            wait_1S.Enabled = false;
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void groupBox9_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void sendToUart_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void radioButton9_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void radioButton10_CheckedChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnAAReadInfo_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnHRReadInfo_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnHTReadInfo_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnHAReadInfo_Click(object sender, EventArgs e)
+        {
+
         }
     }
 }
