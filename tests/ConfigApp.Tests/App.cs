@@ -44,6 +44,31 @@ namespace ConfigApp.Tests
             Get<Button>(name).PerformClick();
         }
 
+        public string Text(string name)
+        {
+            return Get<Control>(name).Text;
+        }
+
+        public void SetText(string name, string text)
+        {
+            Get<Control>(name).Text = text;
+        }
+
+        public bool Checked(string name)
+        {
+            return Get<RadioButton>(name).Checked;
+        }
+
+        public void Check(string name)
+        {
+            Get<RadioButton>(name).Checked = true;
+        }
+
+        public void ShowTab(string name)
+        {
+            Get<TabControl>("tabControl").SelectedTab = Get<TabPage>(name);
+        }
+
         public string Log
         {
             get { return Get<RichTextBox>("txtReceive").Text; }
