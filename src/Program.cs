@@ -346,7 +346,6 @@ namespace ConfigApp
             this.groupBox6.Controls.Add(this.HRTypeCU53_R0Second);
             this.groupBox6.Controls.Add(this.read_TR2);
             this.groupBox6.Controls.Add(this.groupBox2);
-            this.groupBox6.Controls.Add(this.HRLowAlarmSecond);
             this.groupBox6.Controls.Add(this.read_r2);
             this.groupBox6.Controls.Add(this.RTD_list2);
             this.groupBox6.Controls.Add(this.HRTypeNi1000_R0Second);
@@ -462,7 +461,7 @@ namespace ConfigApp
             // HRLowAlarmSecond
             // 
             this.HRLowAlarmSecond.AutoSize = true;
-            this.HRLowAlarmSecond.Location = new System.Drawing.Point(563, 75);
+            this.HRLowAlarmSecond.Location = new System.Drawing.Point(3, 35);
             this.HRLowAlarmSecond.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.HRLowAlarmSecond.Name = "HRLowAlarmSecond";
             this.HRLowAlarmSecond.Size = new System.Drawing.Size(156, 19);
@@ -634,6 +633,7 @@ namespace ConfigApp
             this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel9.Controls.Add(this.HRNoAlarmSecond);
             this.panel9.Controls.Add(this.HRHighAlarmSecond);
+            this.panel9.Controls.Add(this.HRLowAlarmSecond);
             this.panel9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.panel9.Location = new System.Drawing.Point(560, 40);
             this.panel9.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);

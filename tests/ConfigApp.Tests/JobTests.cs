@@ -87,6 +87,7 @@ namespace ConfigApp.Tests
                 Assert.StartsWith("Ni1000-C", app.Get<ComboBox>("RTD_list2").Text);
                 Assert.True(app.Checked("HRSecondOutput2Second"));
                 Assert.True(app.Checked("HRLowAlarmSecond"));
+                Assert.False(app.Checked("HRNoAlarmSecond"));
             }
         }
 
