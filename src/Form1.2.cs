@@ -18,8 +18,8 @@ namespace ConfigApp
                 return;
             }
 
-            // Any exception here ends the tick silently, whether it is a write timeout or a parse
-            // failure. A bad field means no frame is sent and no message is shown.
+            // A write timeout ends the tick silently. Any other exception, such as a parse failure
+            // of a bad field, ends it with the exception's message, and no frame is sent.
             try
             {
                 // Byte layout: 0 is the header, 1 the channel, 2 the sensor type, 3-5 the zero,
@@ -145,7 +145,8 @@ namespace ConfigApp
                     MessageBox.Show("数字范围0-99", PSData.errMark);
                     return;
                 }
-             
+                tmp[9] = System.Convert.ToByte(System.Convert.ToInt32(HRZeroChangeFirst.Text, 16).ToString());
+                tmp[10] = System.Convert.ToByte(System.Convert.ToInt32(HRMaxChangeFirst.Text, 16).ToString());
 
                 // If no output button is checked, byte 11 stays 0, the same as the first output
                 // mode.
@@ -205,10 +206,9 @@ namespace ConfigApp
             {
               
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
-               
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
            
         }
@@ -433,10 +433,9 @@ namespace ConfigApp
             {
                 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
-               
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
            
         }
@@ -643,10 +642,9 @@ namespace ConfigApp
             {
                 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
-               
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
         }
 
@@ -849,9 +847,9 @@ namespace ConfigApp
             {
                 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-               
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
         }
         private void clear_Click(object sender, EventArgs e)
@@ -1206,9 +1204,9 @@ namespace ConfigApp
                  // throw.
                  PSData.who_click = "cjc_dis";
              }
-             catch (Exception)
+             catch (Exception ex)
              {
-             	
+                 MessageBox.Show(ex.Message, PSData.errMark);
              }
         }
         private void open_cold_Click(object sender, EventArgs e)
@@ -1240,9 +1238,9 @@ namespace ConfigApp
                  // throw.
                  PSData.who_click = "cjc_en";
              }
-             catch (Exception)
+             catch (Exception ex)
              {
-
+                 MessageBox.Show(ex.Message, PSData.errMark);
              }
         }
     }

@@ -36,8 +36,9 @@ namespace ConfigApp
                    i = i + 1;
                 this.txtReceive.Text += "перезагрузк \r\n";
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
         }
 
@@ -89,7 +90,7 @@ namespace ConfigApp
  
 
         /// <summary>
-        /// Uses mode byte 0xb0. V_data2 uses 0xa0, which makes its frame identical to read_r1's.
+        /// Uses mode byte 0xb0, as V_data2 does; read_r1 and read_r2 use 0xa0.
         /// </summary>
         private void V_data1_Click(object sender, EventArgs e)
         {
@@ -118,7 +119,7 @@ namespace ConfigApp
             }
             this.recvDataTimer.Enabled = true;
             realSendData[0] = 0x53;
-            realSendData[12] = 0xa0;
+            realSendData[12] = 0xb0;
             byte[] out_buf = crc16_tst(realSendData, 14);
             realSendData[14] = out_buf[0];
             realSendData[15] = out_buf[1];
@@ -142,7 +143,13 @@ namespace ConfigApp
             realSendData[0] = 0x42;
             realSendData[1] = 0x00;
             string mm = this.buchang_txt1.Text;
-            float temp = (float)Convert.ToDouble(mm);
+            double value;
+            if (double.TryParse(mm, out value) == false)
+            {
+                MessageBox.Show("必须为数字", PSData.errMark);
+                return;
+            }
+            float temp = (float)value;
             byte[] mm_buff = new byte[4];
             // BitConverter.GetBytes uses the machine's byte order, which is little-endian on x86
             // Windows.
@@ -170,7 +177,13 @@ namespace ConfigApp
             realSendData[0] = 0x42;
             realSendData[1] = 0x01;
             string mm = this.buchang_txt2.Text;
-            float temp = (float)Convert.ToDouble(mm);
+            double value;
+            if (double.TryParse(mm, out value) == false)
+            {
+                MessageBox.Show("必须为数字", PSData.errMark);
+                return;
+            }
+            float temp = (float)value;
             byte[] mm_buff = new byte[4];
             mm_buff = BitConverter.GetBytes(temp);
             for (int i = 2; i <= 5; i++)
@@ -189,7 +202,7 @@ namespace ConfigApp
 
         /// <summary>
         /// Same frame layout as buchang1 with byte 1 = 0x10. The float field is still taken from
-        /// buchang_txt1, so that box must hold a parseable number even though this is a reset.
+        /// buchang_txt1, and is 0 when that box holds no number, since a reset needs no value.
         /// </summary>
         private void reset_offset1_Click(object sender, EventArgs e)
         {
@@ -202,7 +215,9 @@ namespace ConfigApp
             realSendData[0] = 0x42;
             realSendData[1] = 0x10;
             string mm = this.buchang_txt1.Text;
-            float temp = (float)Convert.ToDouble(mm);
+            double value;
+            double.TryParse(mm, out value);
+            float temp = (float)value;
             byte[] mm_buff = new byte[4];
             mm_buff = BitConverter.GetBytes(temp);
             for (int i = 2; i <= 5; i++)
@@ -217,8 +232,7 @@ namespace ConfigApp
             PSData.who_click = "reset_offset_r1";
         }
         /// <summary>
-        /// Same as reset_offset1 with byte 1 = 0x11. It reads buchang_txt2 and fails the same way
-        /// on unparseable text.
+        /// Same as reset_offset1 with byte 1 = 0x11. It reads buchang_txt2 in the same way.
         /// </summary>
         private void reset_offset2_Click(object sender, EventArgs e)
         {
@@ -231,7 +245,9 @@ namespace ConfigApp
             realSendData[0] = 0x42;
             realSendData[1] = 0x11;
             string mm = this.buchang_txt2.Text;
-            float temp = (float)Convert.ToDouble(mm);
+            double value;
+            double.TryParse(mm, out value);
+            float temp = (float)value;
             byte[] mm_buff = new byte[4];
             mm_buff = BitConverter.GetBytes(temp);
             for (int i = 2; i <= 5; i++)
@@ -303,8 +319,8 @@ namespace ConfigApp
                 return;
             }
             
-            // Exceptions from the write are caught and discarded, so a failed send leaves no
-            // message. The log text and selected tab have already been updated by that point.
+            // An exception from the write is shown as a message. The log text and selected tab
+            // have already been updated by that point.
             try
             {
                 realSendData[0] = 0x56;
@@ -332,8 +348,9 @@ namespace ConfigApp
                 while (i < 200000000)
                    i = i + 1;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
         }
 
@@ -391,8 +408,9 @@ namespace ConfigApp
                 while (i < 200000000)
                     i = i + 1;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
         }
 
@@ -442,8 +460,9 @@ namespace ConfigApp
                 while (i < 200000000)
                     i = i + 1;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
         }
 

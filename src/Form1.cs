@@ -28,7 +28,7 @@ namespace ConfigApp
         /// tick. It handles two kinds of data. The first is binary frames that end in a 0xda byte:
         /// the parameter frames for channel 1 and channel 2, and the cold-junction temperature
         /// frame. The second is plain text replies, which are routed by PSData.who_click. Every
-        /// exception raised below is swallowed by the empty catch at the end.
+        /// exception raised below is caught at the end, which clears the buffer and shows the error.
         /// </summary>
         private void recvDataTimer_Tick(object sender, EventArgs e)
         {
@@ -306,8 +306,7 @@ namespace ConfigApp
                                             // decimal number. So 0x12 becomes 12. A byte with a
                                             // digit from A to F, such as 0x0A, makes int.Parse
                                             // throw. The catch then stops the tick, leaving the
-                                            // rest of the frame unapplied and the buffer not
-                                            // cleared.
+                                            // rest of the frame unapplied, and clears the buffer.
                                             hrmesiFirst[0] = recvDataList[k + 10];
                                             string strMeasureOffsetFirst = System.BitConverter.ToString(hrmesiFirst);
                                             int iMeasureOffsetFirst = int.Parse(strMeasureOffsetFirst);
@@ -1350,16 +1349,16 @@ namespace ConfigApp
                     }
                 }
 
-                // The buffer is cleared only when the tick finishes without an exception. If any
-                // of the parsing above throws, the received bytes stay in place for the next tick.
+                // The buffer is cleared here when the tick finishes without an exception, and by the
+                // catch when any of the parsing above throws.
                 recvDataList.Clear();
                 txtReceive.Select(txtReceive.TextLength, 0);
                 txtReceive.ScrollToCaret();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
-
+                recvDataList.Clear();
+                MessageBox.Show(ex.Message, PSData.errMark);
             }
         }
 

@@ -86,6 +86,30 @@ namespace ConfigApp.Tests
             return condition();
         }
 
+        /// <summary>Runs the action and closes the message box that it or the replies after it show;
+        /// returns the box's caption, or null if none showed within a few seconds.</summary>
+        public string Dialog(Action action)
+        {
+            string caption = null;
+            var closer = new System.Windows.Forms.Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms)
+                    if (box != Form)
+                    {
+                        closer.Stop();
+                        caption = box.Text;
+                        box.Close();
+                        return;
+                    }
+            };
+            closer.Start();
+            action();
+            WaitFor(() => caption != null);
+            closer.Dispose();
+            return caption;
+        }
+
         public void Dispose()
         {
             Form.Close();

@@ -50,6 +50,8 @@ namespace ConfigApp.Tests
                 app.Check("HRFirstOutput2First");
                 app.Check("HRSecondOutput0First");
                 app.Check("HRHighAlarmFirst");
+                app.SetText("HRZeroChangeFirst", "5");
+                app.SetText("HRMaxChangeFirst", "7");
                 app.Click("btnHRSendFirst");
                 Assert.True(app.WaitFor(() => app.Log.Contains("HighT=: 300")), app.Log);
                 Assert.Contains("Настройка завершена", app.Log);
@@ -66,6 +68,8 @@ namespace ConfigApp.Tests
                 Assert.True(app.Checked("HRFirstOutput2First"));
                 Assert.True(app.Checked("HRSecondOutput0First"));
                 Assert.True(app.Checked("HRHighAlarmFirst"));
+                Assert.Equal("5", app.Text("HRZeroChangeFirst"));
+                Assert.Equal("7", app.Text("HRMaxChangeFirst"));
             }
         }
 
@@ -88,6 +92,11 @@ namespace ConfigApp.Tests
                 Assert.True(app.Checked("HRSecondOutput2Second"));
                 Assert.True(app.Checked("HRLowAlarmSecond"));
                 Assert.False(app.Checked("HRNoAlarmSecond"));
+
+                app.SetText("HRInputMaxSecond_T", "");
+                app.SetText("txtReceive", "");
+                Assert.Equal("Ошибка", app.Dialog(() => app.Click("btnHRSendSecond")));
+                Assert.True(app.WaitFor(() => app.Log.Contains("Настройка завершена")), app.Log);
             }
         }
 
@@ -111,6 +120,11 @@ namespace ConfigApp.Tests
                 Assert.Equal("J", app.Get<ComboBox>("TC_list1").Text);
                 Assert.True(app.Checked("HTFirstOutput2First"));
                 Assert.True(app.Checked("HTHighAlarmFirst"));
+
+                app.SetText("HTInputMaxFirst_T", "");
+                app.SetText("txtReceive", "");
+                Assert.Equal("Ошибка", app.Dialog(() => app.Click("btnHTSendFirst")));
+                Assert.True(app.WaitFor(() => app.Log.Contains("Настройка завершена")), app.Log);
             }
         }
 
@@ -133,6 +147,11 @@ namespace ConfigApp.Tests
                 Assert.Equal("L", app.Get<ComboBox>("TC_list2").Text);
                 Assert.True(app.Checked("HTSecondOutput0Second"));
                 Assert.True(app.Checked("HTLowAlarmSecond"));
+
+                app.SetText("HTInputMaxSecond_T", "");
+                app.SetText("txtReceive", "");
+                Assert.Equal("Ошибка", app.Dialog(() => app.Click("btnHTSendSecond")));
+                Assert.True(app.WaitFor(() => app.Log.Contains("Настройка завершена")), app.Log);
             }
         }
 
@@ -159,6 +178,8 @@ namespace ConfigApp.Tests
                 Assert.Contains("Software Version:HT_16.4.6", app.Log);
                 app.Click("V_data2");
                 Assert.True(app.WaitFor(() => app.Log.Contains("v_in2=: -0.14 mV")), app.Log);
+                var frame = (byte[])typeof(Form1).GetField("realSendData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Form);
+                Assert.Equal(0xb0, frame[12]);
             }
         }
 
@@ -188,8 +209,10 @@ namespace ConfigApp.Tests
         {
             using (var app = new App("tc"))
             {
+                Assert.Equal("Ошибка", app.Dialog(() => app.Click("Read_all_data")));
                 app.Click("button2");
                 Assert.True(app.WaitFor(() => app.Log.Contains("TC_16.4.6")), app.Log);
+                Assert.Equal(app.Log.IndexOf("TC_16.4.6"), app.Log.LastIndexOf("TC_16.4.6"));
                 Assert.Contains("Temp: 23.5 Degree CJC on", app.Log);
                 Assert.Equal("tabPage3", app.Get<TabControl>("tabControl").SelectedTab.Name);
             }

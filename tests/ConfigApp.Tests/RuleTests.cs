@@ -56,7 +56,7 @@ namespace ConfigApp.Tests
             {
                 app.SetText("HRInputZeroFirst_T", "");
                 app.SetText("HRInputMaxFirst_T", "300");
-                app.Click("btnHRSendFirst");
+                Assert.Equal("Ошибка", app.Dialog(() => app.Click("btnHRSendFirst")));
                 Assert.True(app.WaitFor(() => app.Log.Contains("Настройка завершена")), app.Log);
                 Assert.True(app.WaitFor(() => app.Log.Contains("HighT=: 200")), app.Log);
                 Assert.Equal("200", app.Text("HRInputMaxFirst_T"));
