@@ -48,10 +48,10 @@ namespace ConfigApp
                 }
 
 
-                // is_58 becomes true only if a 0xda byte is present. That byte is the terminator
+                // has_end becomes true only if a 0xda byte is present. That byte is the terminator
                 // of a binary frame, and its presence decides between the binary path and the text
                 // path below.
-                bool is_58 = false;
+                bool has_end = false;
                 int idx=0;
                 for (; idx < recvDataList.Count; idx++)//读数据
                 {
@@ -60,7 +60,7 @@ namespace ConfigApp
 
                     if (0xda == recvDataList[idx])
                     {
-                        is_58 = true;
+                        has_end = true;
                         break;
                     }
                     // number is left holding the index of the last byte before the first 0xda, or
@@ -69,14 +69,14 @@ namespace ConfigApp
                     number = idx;
 
                 }
-                if (is_58)
+                if (has_end)
                 {
                    
-                    // recv58_zongchang ends up as the index of the first 0xda. The header search
+                    // end_index ends up as the index of the first 0xda. The header search
                     // below only looks at positions before that index.
-                    int recv58_zongchang = 0;
-                    string recv_58_zongshu;
-                    recv_58_zongshu = null;
+                    int end_index = 0;
+                    string recv_hex;
+                    recv_hex = null;
                     int k = 0;
                     // This builds a hex dump of the buffer up to and including the first 0xda, two
                     // characters per byte. For example, bytes 35 53 DA give "3553DA".
@@ -87,13 +87,13 @@ namespace ConfigApp
 
                         if (0xda == recvDataList[k])
                         {
-                            recv_58_zongshu += recvDataList[k].ToString("X2");
+                            recv_hex += recvDataList[k].ToString("X2");
                             break;
                         }
 
-                        recv_58_zongshu += recvDataList[k].ToString("X2");
+                        recv_hex += recvDataList[k].ToString("X2");
                     }
-                    recv58_zongchang = k;
+                    end_index = k;
 
                     k = 0;
 
@@ -102,7 +102,7 @@ namespace ConfigApp
                     // and 0x35 0x33 is a cold-junction temperature frame. Field reads reach up to
                     // k+14. If the buffer is shorter than that, the list indexer throws and the
                     // outer catch ends the whole tick.
-                    for (; k < recv58_zongchang; k++)
+                    for (; k < end_index; k++)
                     {
 
                         if (0x35 == recvDataList[k])
