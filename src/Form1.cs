@@ -223,17 +223,10 @@ namespace ConfigApp
                                             }
 
                                             //零点
-                                            byte[] Hrhight1First = new byte[1];
-                                            Hrhight1First[0] = recvDataList[k + 4];
-                                            byte[] Hrhight2First = new byte[1];
-                                            Hrhight2First[0] = recvDataList[k + 5];
-                                            byte[] HrSignFirst = new byte[1];
-                                            HrSignFirst[0] = recvDataList[k + 6];
-                                            byte hrhightFirst, hrlowFirst, hrsignFirst;
+                                            byte hrhightFirst = recvDataList[k + 4];
+                                            byte hrlowFirst = recvDataList[k + 5];
+                                            byte hrsignFirst = recvDataList[k + 6];
                                             double hr_zero_first = 0;
-                                            hrhightFirst = Hrhight1First[0];
-                                            hrlowFirst = Hrhight2First[0];
-                                            hrsignFirst = HrSignFirst[0];
                                             // Format 0x00 uses only the high byte, so 0x45 gives
                                             // 45. Format 0x02 gives high*100 + low, so 0x01 0x50
                                             // gives 150. Format 0x10 is the one-byte negative
@@ -267,38 +260,30 @@ namespace ConfigApp
                                             HRInputZeroFirst_T.Text = hr_zero_first.ToString();
                                             txtReceive.Text += "\r\nLowT=: " + hr_zero_first.ToString();
                                             // 量程
-                                            byte[] Hrhight1wordsFirst = new byte[1];
-                                            Hrhight1wordsFirst[0] = recvDataList[k + 7];
-                                            byte[] Hrhight2wordsFirst = new byte[1];
-                                            Hrhight2wordsFirst[0] = recvDataList[k + 8];
-                                            byte[] HrSignwordsFirst = new byte[1];
-                                            HrSignwordsFirst[0] = recvDataList[k + 9];
-                                            double hrwordsFirst = 0;
-                                            byte p, q, r;
-
-                                            p = Hrhight1wordsFirst[0];
-                                            q = Hrhight2wordsFirst[0];
-                                            r = HrSignwordsFirst[0];
-                                            if (r == 0)
+                                            byte hrhightMaxFirst = recvDataList[k + 7];
+                                            byte hrlowMaxFirst = recvDataList[k + 8];
+                                            byte hrsignMaxFirst = recvDataList[k + 9];
+                                            double hr_max_first = 0;
+                                            if (hrsignMaxFirst == 0)
                                             {
-                                                hrwordsFirst = ((p / 16) * 10 + p % 16);
+                                                hr_max_first = ((hrhightMaxFirst / 16) * 10 + hrhightMaxFirst % 16);
                                             }
-                                            else if (r == 0x02)
+                                            else if (hrsignMaxFirst == 0x02)
                                             {
 
-                                                hrwordsFirst = ((p / 16) * 10 + p % 16) * 100 + ((q / 16) * 10 + q % 16);
+                                                hr_max_first = ((hrhightMaxFirst / 16) * 10 + hrhightMaxFirst % 16) * 100 + ((hrlowMaxFirst / 16) * 10 + hrlowMaxFirst % 16);
                                             }
-                                            else if (r == 0x10)
+                                            else if (hrsignMaxFirst == 0x10)
                                             {
-                                                hrwordsFirst = 0 - ((p / 16) * 10 + p % 16);
+                                                hr_max_first = 0 - ((hrhightMaxFirst / 16) * 10 + hrhightMaxFirst % 16);
                                             }
-                                            else if (r == 0x12)
+                                            else if (hrsignMaxFirst == 0x12)
                                             {
-                                                hrwordsFirst = 0 - ((p) * 100 + ((q / 16) * 10 + q % 16));
+                                                hr_max_first = 0 - ((hrhightMaxFirst) * 100 + ((hrlowMaxFirst / 16) * 10 + hrlowMaxFirst % 16));
                                             }
-                                            HRInputMaxFirst.Text = hrwordsFirst.ToString();
-                                            HRInputMaxFirst_T.Text = hrwordsFirst.ToString();
-                                            txtReceive.Text += "\r\nHighT=: " + hrwordsFirst.ToString();
+                                            HRInputMaxFirst.Text = hr_max_first.ToString();
+                                            HRInputMaxFirst_T.Text = hr_max_first.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + hr_max_first.ToString();
                                             //misure offset
                                             byte[] hrmesiFirst = new byte[1];
                                             // BitConverter.ToString turns one byte into two hex
@@ -460,17 +445,10 @@ namespace ConfigApp
 
 
                                             //零点
-                                            byte[] htmhight1First = new byte[1];
-                                            htmhight1First[0] = recvDataList[k + 4];
-                                            byte[] htmhight2First = new byte[1];
-                                            htmhight2First[0] = recvDataList[k + 5];
-                                            byte[] htmSignFirst = new byte[1];
-                                            htmSignFirst[0] = recvDataList[k + 6];
-                                            byte htmhightFirst, htmlowFirst, htmsignFirst;
+                                            byte htmhightFirst = recvDataList[k + 4];
+                                            byte htmlowFirst = recvDataList[k + 5];
+                                            byte htmsignFirst = recvDataList[k + 6];
                                             double htm_zero_first = 0;
-                                            htmhightFirst = htmhight1First[0];
-                                            htmlowFirst = htmhight2First[0];
-                                            htmsignFirst = htmSignFirst[0];
                                             if (htmsignFirst == 0)
                                             {
                                                 htm_zero_first = ((htmhightFirst / 16) * 10 + htmhightFirst % 16);
@@ -497,38 +475,30 @@ namespace ConfigApp
                                             HTInputZeroFirst_T.Text = htm_zero_first.ToString();
                                             txtReceive.Text += "\r\nLowT=: " + htm_zero_first.ToString();
                                             // 量程
-                                            byte[] htmhight1wordsFirst = new byte[1];
-                                            htmhight1wordsFirst[0] = recvDataList[k + 7];
-                                            byte[] htmhight2wordsFirst = new byte[1];
-                                            htmhight2wordsFirst[0] = recvDataList[k + 8];
-                                            byte[] htmSignwordsFirst = new byte[1];
-                                            htmSignwordsFirst[0] = recvDataList[k + 9];
-                                            double htmwordsFirst = 0;
-                                            byte i, j, s;
-
-                                            i = htmhight1wordsFirst[0];
-                                            j = htmhight2wordsFirst[0];
-                                            s = htmSignwordsFirst[0];
-                                            if (s == 0)
+                                            byte htmhightMaxFirst = recvDataList[k + 7];
+                                            byte htmlowMaxFirst = recvDataList[k + 8];
+                                            byte htmsignMaxFirst = recvDataList[k + 9];
+                                            double htm_max_first = 0;
+                                            if (htmsignMaxFirst == 0)
                                             {
-                                                htmwordsFirst = ((i / 16) * 10 + i % 16);
+                                                htm_max_first = ((htmhightMaxFirst / 16) * 10 + htmhightMaxFirst % 16);
                                             }
-                                            else if (s == 0x02)
+                                            else if (htmsignMaxFirst == 0x02)
                                             {
 
-                                                htmwordsFirst = ((i / 16) * 10 + i % 16) * 100 + ((j / 16) * 10 + j % 16);
+                                                htm_max_first = ((htmhightMaxFirst / 16) * 10 + htmhightMaxFirst % 16) * 100 + ((htmlowMaxFirst / 16) * 10 + htmlowMaxFirst % 16);
                                             }
-                                            else if (s == 0x10)
+                                            else if (htmsignMaxFirst == 0x10)
                                             {
-                                                htmwordsFirst = 0 - ((i / 16) * 10 + i % 16);
+                                                htm_max_first = 0 - ((htmhightMaxFirst / 16) * 10 + htmhightMaxFirst % 16);
                                             }
-                                            else if (s == 0x12)
+                                            else if (htmsignMaxFirst == 0x12)
                                             {
-                                                htmwordsFirst = 0 - ((i) * 100 + ((j / 16) * 10 + j % 16));
+                                                htm_max_first = 0 - ((htmhightMaxFirst) * 100 + ((htmlowMaxFirst / 16) * 10 + htmlowMaxFirst % 16));
                                             }
-                                            HTInputMaxFirst.Text = htmwordsFirst.ToString();
-                                            HTInputMaxFirst_T.Text = htmwordsFirst.ToString();
-                                            txtReceive.Text += "\r\nHighT=: " + htmwordsFirst.ToString();
+                                            HTInputMaxFirst.Text = htm_max_first.ToString();
+                                            HTInputMaxFirst_T.Text = htm_max_first.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + htm_max_first.ToString();
                                             //misure offset
                                             byte[] htmmesiFirst = new byte[1];
                                             htmmesiFirst[0] = recvDataList[k + 10];
@@ -704,17 +674,10 @@ namespace ConfigApp
                                                 RTD_list2.Text = RTD_list2.Items[0].ToString();
                                             }
                                             //零点
-                                            byte[] Hrhight1Second = new byte[1];
-                                            Hrhight1Second[0] = recvDataList[k + 4];
-                                            byte[] Hrhight2Second = new byte[1];
-                                            Hrhight2Second[0] = recvDataList[k + 5];
-                                            byte[] HrSignSecond = new byte[1];
-                                            HrSignSecond[0] = recvDataList[k + 6];
-                                            byte hrhightSecond, hrlowSecond, hrsignSecond;
+                                            byte hrhightSecond = recvDataList[k + 4];
+                                            byte hrlowSecond = recvDataList[k + 5];
+                                            byte hrsignSecond = recvDataList[k + 6];
                                             double hr_zero_Second = 0;
-                                            hrhightSecond = Hrhight1Second[0];
-                                            hrlowSecond = Hrhight2Second[0];
-                                            hrsignSecond = HrSignSecond[0];
                                             if (hrsignSecond == 0)
                                             {
                                                 hr_zero_Second = ((hrhightSecond / 16) * 10 + hrhightSecond % 16);
@@ -741,38 +704,30 @@ namespace ConfigApp
                                             HRInputZeroSecond_T.Text = hr_zero_Second.ToString();
                                             txtReceive.Text += "\r\nLowT=: " + hr_zero_Second.ToString();
                                             // 量程
-                                            byte[] Hrhight1wordsSecond = new byte[1];
-                                            Hrhight1wordsSecond[0] = recvDataList[k + 7];
-                                            byte[] Hrhight2wordsSecond = new byte[1];
-                                            Hrhight2wordsSecond[0] = recvDataList[k + 8];
-                                            byte[] HrSignwordsSecond = new byte[1];
-                                            HrSignwordsSecond[0] = recvDataList[k + 9];
-                                            double hrwordsSecond = 0;
-                                            byte a, b, c;
-
-                                            a = Hrhight1wordsSecond[0];
-                                            b = Hrhight2wordsSecond[0];
-                                            c = HrSignwordsSecond[0];
-                                            if (c == 0)
+                                            byte hrhightMaxSecond = recvDataList[k + 7];
+                                            byte hrlowMaxSecond = recvDataList[k + 8];
+                                            byte hrsignMaxSecond = recvDataList[k + 9];
+                                            double hr_max_Second = 0;
+                                            if (hrsignMaxSecond == 0)
                                             {
-                                                hrwordsSecond = ((a / 16) * 10 + a % 16);
+                                                hr_max_Second = ((hrhightMaxSecond / 16) * 10 + hrhightMaxSecond % 16);
                                             }
-                                            else if (c == 0x02)
+                                            else if (hrsignMaxSecond == 0x02)
                                             {
 
-                                                hrwordsSecond = ((a / 16) * 10 + a % 16) * 100 + ((b / 16) * 10 + b % 16);
+                                                hr_max_Second = ((hrhightMaxSecond / 16) * 10 + hrhightMaxSecond % 16) * 100 + ((hrlowMaxSecond / 16) * 10 + hrlowMaxSecond % 16);
                                             }
-                                            else if (c == 0x10)
+                                            else if (hrsignMaxSecond == 0x10)
                                             {
-                                                hrwordsSecond = 0 - ((a / 16) * 10 + a % 16);
+                                                hr_max_Second = 0 - ((hrhightMaxSecond / 16) * 10 + hrhightMaxSecond % 16);
                                             }
-                                            else if (c == 0x12)
+                                            else if (hrsignMaxSecond == 0x12)
                                             {
-                                                hrwordsSecond = 0 - ((a) * 100 + ((b / 16) * 10 + b % 16));
+                                                hr_max_Second = 0 - ((hrhightMaxSecond) * 100 + ((hrlowMaxSecond / 16) * 10 + hrlowMaxSecond % 16));
                                             }
-                                            HRInputMaxSecond.Text = hrwordsSecond.ToString();
-                                            HRInputMaxSecond_T.Text = hrwordsSecond.ToString();
-                                            txtReceive.Text += "\r\nHighT=: " + hrwordsSecond.ToString();
+                                            HRInputMaxSecond.Text = hr_max_Second.ToString();
+                                            HRInputMaxSecond_T.Text = hr_max_Second.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + hr_max_Second.ToString();
                                             //misure offset
                                             byte[] hrmesiSecond = new byte[1];
                                             hrmesiSecond[0] = recvDataList[k + 10];
@@ -899,17 +854,10 @@ namespace ConfigApp
                                                 TC_list2.Text = TC_list2.Items[0].ToString();
                                             }
                                             //零点
-                                            byte[] hmhight1Second = new byte[1];
-                                            hmhight1Second[0] = recvDataList[k + 4];
-                                            byte[] hmhight2Second = new byte[1];
-                                            hmhight2Second[0] = recvDataList[k + 5];
-                                            byte[] hmSignSecond = new byte[1];
-                                            hmSignSecond[0] = recvDataList[k + 6];
-                                            byte hmhightSecond, hmlowSecond, hmsignSecond;
+                                            byte hmhightSecond = recvDataList[k + 4];
+                                            byte hmlowSecond = recvDataList[k + 5];
+                                            byte hmsignSecond = recvDataList[k + 6];
                                             double hm_zero_Second = 0;
-                                            hmhightSecond = hmhight1Second[0];
-                                            hmlowSecond = hmhight2Second[0];
-                                            hmsignSecond = hmSignSecond[0];
                                             if (hmsignSecond == 0)
                                             {
                                                 hm_zero_Second = ((hmhightSecond / 16) * 10 + hmhightSecond % 16);
@@ -936,38 +884,30 @@ namespace ConfigApp
                                             HTInputZeroSecond_T.Text = hm_zero_Second.ToString();
                                             txtReceive.Text += "\r\nLowT=: " + hm_zero_Second.ToString();
                                             // 量程
-                                            byte[] hmhight1wordsSecond = new byte[1];
-                                            hmhight1wordsSecond[0] = recvDataList[k + 7];
-                                            byte[] hmhight2wordsSecond = new byte[1];
-                                            hmhight2wordsSecond[0] = recvDataList[k + 8];
-                                            byte[] hmSignwordsSecond = new byte[1];
-                                            hmSignwordsSecond[0] = recvDataList[k + 9];
-                                            double hmwordsSecond = 0;
-                                            byte d, m, f;
-
-                                            d = hmhight1wordsSecond[0];
-                                            m = hmhight2wordsSecond[0];
-                                            f = hmSignwordsSecond[0];
-                                            if (f == 0)
+                                            byte hmhightMaxSecond = recvDataList[k + 7];
+                                            byte hmlowMaxSecond = recvDataList[k + 8];
+                                            byte hmsignMaxSecond = recvDataList[k + 9];
+                                            double hm_max_Second = 0;
+                                            if (hmsignMaxSecond == 0)
                                             {
-                                                hmwordsSecond = ((d / 16) * 10 + d % 16);
+                                                hm_max_Second = ((hmhightMaxSecond / 16) * 10 + hmhightMaxSecond % 16);
                                             }
-                                            else if (f == 0x02)
+                                            else if (hmsignMaxSecond == 0x02)
                                             {
 
-                                                hmwordsSecond = ((d / 16) * 10 + d % 16) * 100 + ((m / 16) * 10 + m % 16);
+                                                hm_max_Second = ((hmhightMaxSecond / 16) * 10 + hmhightMaxSecond % 16) * 100 + ((hmlowMaxSecond / 16) * 10 + hmlowMaxSecond % 16);
                                             }
-                                            else if (f == 0x10)
+                                            else if (hmsignMaxSecond == 0x10)
                                             {
-                                                hmwordsSecond = 0 - ((d / 16) * 10 + d % 16);
+                                                hm_max_Second = 0 - ((hmhightMaxSecond / 16) * 10 + hmhightMaxSecond % 16);
                                             }
-                                            else if (f == 0x12)
+                                            else if (hmsignMaxSecond == 0x12)
                                             {
-                                                hmwordsSecond = 0 - ((d) * 100 + ((m / 16) * 10 + m % 16));
+                                                hm_max_Second = 0 - ((hmhightMaxSecond) * 100 + ((hmlowMaxSecond / 16) * 10 + hmlowMaxSecond % 16));
                                             }
-                                            HTInputMaxSecond.Text = hmwordsSecond.ToString();
-                                            HTInputMaxSecond_T.Text = hmwordsSecond.ToString();
-                                            txtReceive.Text += "\r\nHighT=: " + hmwordsSecond.ToString();
+                                            HTInputMaxSecond.Text = hm_max_Second.ToString();
+                                            HTInputMaxSecond_T.Text = hm_max_Second.ToString();
+                                            txtReceive.Text += "\r\nHighT=: " + hm_max_Second.ToString();
                                             //misure offset
                                             byte[] htmmesiSecond = new byte[1];
                                             htmmesiSecond[0] = recvDataList[k + 10];
@@ -1019,28 +959,20 @@ namespace ConfigApp
                             }
                             else if (0x33 == recvDataList[k + 1] && PSData.HTTempAdjust == 0)
                             {
-                                byte[] tmphight1 = new byte[1];
-                                tmphight1[0] = recvDataList[k + 4];
-                                byte[] tmphight2 = new byte[1];
-                                tmphight2[0] = recvDataList[k + 5];
-                                byte[] tmpSign = new byte[1];
-                                tmpSign[0] = recvDataList[k + 6];
+                                byte hight = recvDataList[k + 4];
+                                byte low = recvDataList[k + 5];
+                                byte sign = recvDataList[k + 6];
                                 // 0xaa in k+6 means a positive temperature. For example, 0x23 0x50
                                 // gives 23 + 50/100 = 23.5, which is shown as "+23.5". Any marker
                                 // other than 0xaa or 0xfa leaves the display unchanged.
-                                if (0xaa == tmpSign[0])
+                                if (0xaa == sign)
                                 {
-                                    byte hight, low, sign;
                                     double T = 0;
-                                    hight = tmphight1[0];
-                                    low = tmphight2[0];
-                                    sign = tmpSign[0];
-                                    double hext, loww;
-                                    hext = (double)((hight / 16) * 10 + hight % 16);
-                                    loww = (double)((low / 16) * 10 + low % 16);
-                                    T = hext + loww/100;
-                                    tmpSign[0] = 0;
-                                    if (tmphight2[0] == 0x00)//第二个值是否为0
+                                    double degrees, hundredths;
+                                    degrees = (hight / 16) * 10 + hight % 16;
+                                    hundredths = (low / 16) * 10 + low % 16;
+                                    T = degrees + hundredths/100;
+                                    if (low == 0x00)//第二个值是否为0
                                     {
                                         Temp_box.Text = "+" + T.ToString("0.0");
                                         Temp_box_T.Text = "+" + T.ToString("0.0");
@@ -1059,13 +991,10 @@ namespace ConfigApp
                                     }
                                 }
 
-                                else if (250 == tmpSign[0])
+                                else if (250 == sign)
                                 {
-                                    byte hight, low;
                                     byte temperature1;
                                     byte temperature2;
-                                    hight = tmphight1[0];
-                                    low = tmphight2[0];
                                     // 0xff - hight + 1 reverses that two's complement, so 0xEB
                                     // becomes 0x15. The next line then BCD-decodes 0x15 to 15.
                                     // With a low byte of 0x50, the result is shown as "-15.5".
@@ -1073,9 +1002,8 @@ namespace ConfigApp
                                     temperature1 = (byte)((temperature1 / 16) * 10 + (temperature1 % 16));
                                     temperature2 = (byte)((low / 16) * 10 + (low % 16));
                                     double Temperature;
-                                    Temperature = (double)(temperature1 + (temperature2 / 100.0));
-                                    tmpSign[0] = 0;
-                                    if (tmphight2[0] == 0x00)
+                                    Temperature = temperature1 + (temperature2 / 100.0);
+                                    if (low == 0x00)
 
                                     {
                                         Temp_box.Text = "-" + Temperature.ToString("0.0");
