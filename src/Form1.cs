@@ -75,11 +75,7 @@ namespace ConfigApp
                     // end_index ends up as the index of the first 0xda. The header search
                     // below only looks at positions before that index.
                     int end_index = 0;
-                    string recv_hex;
-                    recv_hex = null;
                     int k = 0;
-                    // This builds a hex dump of the buffer up to and including the first 0xda, two
-                    // characters per byte. For example, bytes 35 53 DA give "3553DA".
                     for (; k < recvDataList.Count; k++)
                     {
 
@@ -87,11 +83,8 @@ namespace ConfigApp
 
                         if (0xda == recvDataList[k])
                         {
-                            recv_hex += recvDataList[k].ToString("X2");
                             break;
                         }
-
-                        recv_hex += recvDataList[k].ToString("X2");
                     }
                     end_index = k;
 
