@@ -1030,46 +1030,39 @@ namespace ConfigApp
                     return;
                 }
 
-                int total_len = 0;
                 int index = 0;
-                string total_data = null;
-                string indexz = null;
+                string str_data = null;
                 // Text path: each received byte becomes one character with the same code point, so
                 // the device's ASCII reply is rebuilt as a string. Bytes are collected only for
-                // the who_click values listed. For any other request, total_data stays null and
+                // the who_click values listed. For any other request, str_data stays null and
                 // the branches below are skipped.
                 for (; index < recvDataList.Count; index++)//读数据
                 {
 
                     if (PSData.who_click == "read_r1" || PSData.who_click == "read_r2" || PSData.who_click == "read_ou1" || PSData.who_click == "read_ou2" || PSData.who_click == "reset_offset_r1" || PSData.who_click == "reset_offset_r2" || PSData.who_click == "read_TR1" || PSData.who_click == "read_TR2" || PSData.who_click == "buchang_r1" || PSData.who_click == "buchang_r2")
                     {
-                        total_data += char.ConvertFromUtf32((int)recvDataList[index]);
+                        str_data += char.ConvertFromUtf32(recvDataList[index]);
                     }
                     if (PSData.who_click == "read_all_data" || PSData.who_click == "readTC_all_data")
                     {
-                        total_data += char.ConvertFromUtf32((int)recvDataList[index]);
+                        str_data += char.ConvertFromUtf32(recvDataList[index]);
                         
                     }
                 }
-                // total_len and indexs hold the reply length and an unchanged copy of the text.
-                // The read_r1 and read_r2 branch parses that copy.
-                total_len = index;
-                string indexs = total_data;
-                string str_data = total_data;
 
 
                 // Offset reset, TR read and compensation replies are logged exactly as received.
                 if (str_data != null && (PSData.who_click == "reset_offset_r1" || PSData.who_click == "reset_offset_r2"))
                 {
                   
-                    txtReceive.Text += total_data;
+                    txtReceive.Text += str_data;
 
 
                 }
                 if (str_data != null && (PSData.who_click == "read_TR1" || PSData.who_click == "read_TR2" || PSData.who_click == "buchang_r1" || PSData.who_click == "buchang_r2"))
                 {
                    
-                    txtReceive.Text += total_data;
+                    txtReceive.Text += str_data;
 
 
                 }
@@ -1078,33 +1071,20 @@ namespace ConfigApp
                 // anything is searched for or logged.
                 if (str_data != null && PSData.who_click == "read_all_data") //读取全部数据
                 {
-                    string new_str_data_2;
-
-                    string new_str_data_3;
-                   
-               
-                    int s = 0;
-                    int n = 0;
-                    int r = 0;
-        
-
-                    new_str_data_2 = str_data.Replace("HR", "RTD");
-
-                    new_str_data_3 = new_str_data_2.Replace("\r\n\r\n", "\r\n");
+                    string rtd_text = str_data.Replace("HR", "RTD").Replace("\r\n\r\n", "\r\n");
 
                     // Four-wire mode is detected only by the word "Fourline" appearing anywhere in
                     // the reply.
-                    if (new_str_data_3.Contains("Fourline"))
+                    if (rtd_text.Contains("Fourline"))
                     {
                         four_line.Checked = true;
                     }
                     else four_line.Checked = false;
-                    int ll = 0;
                     // If the reply contains no "RTD", IndexOf returns -1 and Substring throws,
                     // which ends the tick through the catch. Finding it stops send_delay, switches
                     // to the RTD tab, and sets hr_tc_click to 2.
-                    ll = new_str_data_3.IndexOf("RTD");
-                    if (new_str_data_3.Substring(ll, 3) == "RTD")
+                    int rtd_index = rtd_text.IndexOf("RTD");
+                    if (rtd_text.Substring(rtd_index, 3) == "RTD")
                     {
                         send_delay.Enabled = false;//调度
                         tabControl.SelectedTab = tabPage2;
@@ -1115,14 +1095,11 @@ namespace ConfigApp
                     // Only two slices are logged: the text before "output", and the text from
                     // "Input" up to "Temper". All four markers must be present, and in that order,
                     // or Substring throws.
-                    s = new_str_data_3.IndexOf("output");
-                    n = new_str_data_3.IndexOf("Input");
-                    r = new_str_data_3.IndexOf("Temper");
-                    int q = new_str_data_3.IndexOf("Line");
-                    indexz = new_str_data_3.Substring(0, s);
-                    txtReceive.Text += indexz;
-                    indexz = new_str_data_3.Substring(n, r - n);
-                    txtReceive.Text += indexz;
+                    int output_index = rtd_text.IndexOf("output");
+                    int input_index = rtd_text.IndexOf("Input");
+                    int temper_index = rtd_text.IndexOf("Temper");
+                    txtReceive.Text += rtd_text.Substring(0, output_index);
+                    txtReceive.Text += rtd_text.Substring(input_index, temper_index - input_index);
                     // Clearing who_click here keeps the later branches from handling the same
                     // reply again.
                     PSData.who_click = "";
@@ -1132,31 +1109,17 @@ namespace ConfigApp
                 {
 
 
-                    string new_str_data_4;
-                    string new_str_data_5;
-                    string new_str_data_6;
-                    string new_str_data_8;
-                    int s = 0;
-                    int n = 0;
-                    
-
                     // Full thermocouple readout. The text is normalised in this order: blank lines
                     // are collapsed, "OU_type" becomes a new line with "TC_type", "HT_" becomes
                     // "TC_", and "degree" becomes "Degree". The "TC" search further down depends
                     // on these renames.
-                    new_str_data_5 = str_data.Replace("\r\n\r\n", "\r\n");
+                    string tc_text = str_data.Replace("\r\n\r\n", "\r\n").Replace("OU_type", "\r\nTC_type")
+                        .Replace("HT_", "TC_").Replace("degree", "Degree");
 
-                    new_str_data_6 = new_str_data_5.Replace("OU_type", "\r\nTC_type");
-
-                    new_str_data_4 = new_str_data_6.Replace("HT_", "TC_");
-
-                    new_str_data_8 = new_str_data_4.Replace("degree", "Degree");
-
-                    int ee = 0;
                     // Finding "TC" stops send_delay, switches to the thermocouple tab, sets
                     // hr_tc_click to 1 and starts read_data_timer.
-                    ee = new_str_data_8.IndexOf("TC");
-                    if (new_str_data_8.Substring(ee, 2) == "TC")
+                    int tc_index = tc_text.IndexOf("TC");
+                    if (tc_text.Substring(tc_index, 2) == "TC")
                     {
                         send_delay.Enabled = false;//调度
                         tabControl.SelectedTab = tabPage3;
@@ -1166,14 +1129,10 @@ namespace ConfigApp
 
                     // The log gets the text before "out", followed by everything from "Temp:"
                     // onwards. If either marker is missing, Substring throws.
-                    s = new_str_data_8.IndexOf("out");
-                    n = new_str_data_8.IndexOf("Temp:");
-                  
-
-                    str_data = new_str_data_8.Substring(0, s);
-                    txtReceive.Text += str_data;
-                    str_data = new_str_data_8.Substring(n);
-                    txtReceive.Text += str_data;
+                    int out_index = tc_text.IndexOf("out");
+                    int temp_index = tc_text.IndexOf("Temp:");
+                    txtReceive.Text += tc_text.Substring(0, out_index);
+                    txtReceive.Text += tc_text.Substring(temp_index);
                     PSData.who_click = "";
 
                 }
@@ -1184,44 +1143,40 @@ namespace ConfigApp
                 // "Cold" if "Temperature:" is absent.
                 if (str_data != null && (PSData.who_click == "read_r1" || PSData.who_click == "read_r2"))//读取HR
                 {
-                    string hr_firstinf, hr_secondinf, hr1_s, hr2_s, hr_fs;
+                    string hr_version, hr1_s, hr2_s;
                     int x = 0;
                     int y = 0;
 
 
-                    hr_firstinf = "";
-                    hr_secondinf = "";
+                    hr_version = "";
                     hr1_s = "";
                     hr2_s = "";
-                    hr_fs = "";
-                    x = 0;
-                    y = 0;
                     {
-                        x = indexs.IndexOf("HR");
-                        y = indexs.IndexOf("-PT10");
-                        hr_firstinf = indexs.Substring(x, y - x);
-                        x = indexs.IndexOf("Input resister:");
-                        y = indexs.IndexOf("Temperature:");
-                        if (y == -1) y = indexs.IndexOf("Cold");
-                        hr1_s = indexs.Substring(x, y - x);
+                        x = str_data.IndexOf("HR");
+                        y = str_data.IndexOf("-PT10");
+                        hr_version = str_data.Substring(x, y - x);
+                        x = str_data.IndexOf("Input resister:");
+                        y = str_data.IndexOf("Temperature:");
+                        if (y == -1) y = str_data.IndexOf("Cold");
+                        hr1_s = str_data.Substring(x, y - x);
                         // The channel-2 block is taken only when "Input resister2:" is present. It
                         // ends at "Temperature2:".
-                        int i = indexs.IndexOf("Input resister2:");
-                        int j = indexs.IndexOf("Temperature2:");
+                        int i = str_data.IndexOf("Input resister2:");
+                        int j = str_data.IndexOf("Temperature2:");
                        
-                        if (i != -1)  hr2_s = indexs.Substring(i, j - i);
+                        if (i != -1)  hr2_s = str_data.Substring(i, j - i);
                
 
                         // One reply holds both channels, and who_click decides which part is
-                        // logged. hr_fs and hr_secondinf are always empty at this point.
+                        // logged.
                         if (PSData.who_click == "read_r1")
                         {
 
-                            txtReceive.Text += "Software Version:" + hr_firstinf + "\r\n" + hr1_s + hr_fs + "\r\n";
+                            txtReceive.Text += "Software Version:" + hr_version + "\r\n" + hr1_s + "\r\n";
                         }
                         if (PSData.who_click == "read_r2")
                         {
-                            txtReceive.Text += hr2_s + hr_secondinf + "\r\n";
+                            txtReceive.Text += hr2_s + "\r\n";
                         }
                     }
                 }
@@ -1232,21 +1187,17 @@ namespace ConfigApp
                 // there is no second channel.
                 if (str_data != null && (PSData.who_click == "read_ou1" || PSData.who_click == "read_ou2"))//读取TC
                 {
-                    string tm1_1, tm2_1, tm1_2, tm1_s, tm2_s;
+                    string tm_version, tm1_s, tm2_s;
                     int x = 0;
                     int y = 0;
 
 
-                    tm1_1 = "";
-                    tm1_2 = "";
-                    tm2_1 = "";
+                    tm_version = "";
                     tm1_s = "";
                     tm2_s = "";
-                    x = 0;
-                    y = 0;
                     x = str_data.IndexOf("HT");
                     y = str_data.IndexOf("High:");
-                    tm1_1 = str_data.Substring(x, y - x);
+                    tm_version = str_data.Substring(x, y - x);
                     int i = str_data.IndexOf("v_in=:");
                     int j = str_data.IndexOf("v_in2=:");
                     if (j == -1) j = str_data.IndexOf("COLD T");
@@ -1261,12 +1212,12 @@ namespace ConfigApp
 
                     if (PSData.who_click == "read_ou1")
                     {
-                        txtReceive.Text += "Software Version:" + tm1_1 + "\r\n" + tm1_2 + tm1_s + "\r\n";
+                        txtReceive.Text += "Software Version:" + tm_version + "\r\n" + tm1_s + "\r\n";
                     }
 
                     if (PSData.who_click == "read_ou2")
                     {
-                        txtReceive.Text += tm2_1  + tm2_s + "\r\n";                     
+                        txtReceive.Text += tm2_s + "\r\n";                     
                     }
                 }
 
