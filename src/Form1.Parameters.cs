@@ -98,21 +98,19 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PZW = "0";
-                string PZS = "0";
-                int PZDW = 0;
-                bool isOk = false;
-                isOk = calValue(HRInputZeroFirst_T.Text, ref PZW, ref PZS, ref PZDW);
-                if (isOk == false)
+                string zeroHigh = "0";
+                string zeroLow = "0";
+                int zeroFormat = 0;
+                if (calValue(HRInputZeroFirst_T.Text, ref zeroHigh, ref zeroLow, ref zeroFormat) == false)
                     return;
 
                 // calValue hands back hex digit strings. Each one is parsed base 16 and stored as
                 // a single byte, so "1A" goes out as 26. A string above "FF" makes ToByte throw,
                 // and the catch then ends the tick with no frame sent.
-                tmp[3] = System.Convert.ToByte(System.Convert.ToInt32(PZW, 16).ToString()); ;
-                tmp[4] = System.Convert.ToByte(System.Convert.ToInt32(PZS, 16).ToString()); ;
-                // PZDW is sent as its plain decimal value and must be between 0 and 255.
-                tmp[5] = System.Convert.ToByte(PZDW.ToString());
+                tmp[3] = System.Convert.ToByte(zeroHigh, 16);
+                tmp[4] = System.Convert.ToByte(zeroLow, 16);
+                // zeroFormat is sent as its plain decimal value and must be between 0 and 255.
+                tmp[5] = System.Convert.ToByte(zeroFormat);
 
                 if (HRInputMaxFirst_T.Text.StartsWith("-") == false)
                 {
@@ -122,17 +120,15 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PYW = "0";
-                string PYS = "0";
-                int PYDW = 0;
-                bool isOk2 = false;
-                isOk2 = calValue(HRInputMaxFirst_T.Text, ref PYW, ref PYS, ref PYDW);
-                if (isOk2 == false)
+                string maxHigh = "0";
+                string maxLow = "0";
+                int maxFormat = 0;
+                if (calValue(HRInputMaxFirst_T.Text, ref maxHigh, ref maxLow, ref maxFormat) == false)
                     return;
 
-                tmp[6] = System.Convert.ToByte(System.Convert.ToInt32(PYW, 16).ToString()); ;
-                tmp[7] = System.Convert.ToByte(System.Convert.ToInt32(PYS, 16).ToString()); ;
-                tmp[8] = System.Convert.ToByte(PYDW.ToString());
+                tmp[6] = System.Convert.ToByte(maxHigh, 16);
+                tmp[7] = System.Convert.ToByte(maxLow, 16);
+                tmp[8] = System.Convert.ToByte(maxFormat);
 
                 if (isIntegerNumberic(HRZeroChangeFirst.Text) == false)
                 {
@@ -145,8 +141,8 @@ namespace ConfigApp
                     MessageBox.Show("数字范围0-99", PSData.errMark);
                     return;
                 }
-                tmp[9] = System.Convert.ToByte(System.Convert.ToInt32(HRZeroChangeFirst.Text, 16).ToString());
-                tmp[10] = System.Convert.ToByte(System.Convert.ToInt32(HRMaxChangeFirst.Text, 16).ToString());
+                tmp[9] = System.Convert.ToByte(HRZeroChangeFirst.Text, 16);
+                tmp[10] = System.Convert.ToByte(HRMaxChangeFirst.Text, 16);
 
                 // If no output button is checked, byte 11 stays 0, the same as the first output
                 // mode.
@@ -176,22 +172,20 @@ namespace ConfigApp
                 {
                     tmp[12] = 2;
                 }
-                // alarmFi starts at 0, so if no alarm button is checked the frame carries the
+                // tmp[13] starts at 0, so if no alarm button is checked the frame carries the
                 // no-alarm value.
-                byte alarmFi = 0;
                 if (HRNoAlarmFirst.Checked == true)
                 {
-                    alarmFi = 0;
+                    tmp[13] = 0;
                 }
                 else if (HRLowAlarmFirst.Checked == true)
                 {
-                    alarmFi = 1;
+                    tmp[13] = 1;
                 }
                 else if (HRHighAlarmFirst.Checked == true)
                 {
-                    alarmFi = 2;
+                    tmp[13] = 2;
                 }
-                tmp[13] = alarmFi;
                 // The CRC covers bytes 0 to 13 and is written to bytes 14 and 15. Every field must
                 // be set before this call, and the frame must be at least 16 bytes long.
                 byte[] crc = crc16(tmp,14);
@@ -327,17 +321,15 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PZW = "0";
-                string PZS = "0";
-                int PZDW = 0;
-                bool isOk = false;
-                isOk = calValue(HRInputZeroSecond_T.Text, ref PZW, ref PZS, ref PZDW);
-                if (isOk == false)
+                string zeroHigh = "0";
+                string zeroLow = "0";
+                int zeroFormat = 0;
+                if (calValue(HRInputZeroSecond_T.Text, ref zeroHigh, ref zeroLow, ref zeroFormat) == false)
                     return;
 
-                tmp[3] = System.Convert.ToByte(System.Convert.ToInt32(PZW, 16).ToString()); ;
-                tmp[4] = System.Convert.ToByte(System.Convert.ToInt32(PZS, 16).ToString()); ;
-                tmp[5] = System.Convert.ToByte(PZDW.ToString());
+                tmp[3] = System.Convert.ToByte(zeroHigh, 16);
+                tmp[4] = System.Convert.ToByte(zeroLow, 16);
+                tmp[5] = System.Convert.ToByte(zeroFormat);
 
                 if (HRInputMaxSecond_T.Text.StartsWith("-") == false)
                 {
@@ -347,17 +339,15 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PYW = "0";
-                string PYS = "0";
-                int PYDW = 0;
-                bool isOk2 = false;
-                isOk2 = calValue(HRInputMaxSecond_T.Text, ref PYW, ref PYS, ref PYDW);
-                if (isOk2 == false)
+                string maxHigh = "0";
+                string maxLow = "0";
+                int maxFormat = 0;
+                if (calValue(HRInputMaxSecond_T.Text, ref maxHigh, ref maxLow, ref maxFormat) == false)
                     return;
 
-                tmp[6] = System.Convert.ToByte(System.Convert.ToInt32(PYW, 16).ToString()); ;
-                tmp[7] = System.Convert.ToByte(System.Convert.ToInt32(PYS, 16).ToString()); ;
-                tmp[8] = System.Convert.ToByte(PYDW.ToString());
+                tmp[6] = System.Convert.ToByte(maxHigh, 16);
+                tmp[7] = System.Convert.ToByte(maxLow, 16);
+                tmp[8] = System.Convert.ToByte(maxFormat);
 
                 if (isIntegerNumberic(HRZeroChangeSecond.Text) == false)
                 {
@@ -376,7 +366,7 @@ namespace ConfigApp
                 // The decimal text is parsed as hex, so each digit fills one nibble: "37" becomes
                 // 0x37 = 55. The 0-99 check above keeps the result at most 0x99 = 153, which fits
                 // in a byte.
-                tmp[9] = System.Convert.ToByte(System.Convert.ToInt32(HRZeroChangeSecond.Text, 16).ToString()); 
+                tmp[9] = System.Convert.ToByte(HRZeroChangeSecond.Text, 16); 
 
                 if (isIntegerNumberic(HRMaxChangeSecond.Text) == false)
                 {
@@ -389,7 +379,7 @@ namespace ConfigApp
                     return;
                 }
        
-                tmp[10] = System.Convert.ToByte(System.Convert.ToInt32(HRMaxChangeSecond.Text, 16).ToString());
+                tmp[10] = System.Convert.ToByte(HRMaxChangeSecond.Text, 16);
                
 
                 if (HRSecondOutput0Second.Checked == true)
@@ -409,20 +399,18 @@ namespace ConfigApp
                 tmp[12] = 0;
 
                 // With no alarm button checked, the frame carries 0, the no-alarm value.
-                byte alarmF = 0;
                 if (HRNoAlarmSecond.Checked == true)
                 {
-                    alarmF = 0;
+                    tmp[13] = 0;
                 }
                 else if (HRLowAlarmSecond.Checked == true)
                 {
-                    alarmF = 1;
+                    tmp[13] = 1;
                 }
                 else if (HRHighAlarmSecond.Checked == true)
                 {
-                    alarmF = 2;
+                    tmp[13] = 2;
                 }
-                tmp[13] = alarmF;
                 byte[] crc = crc16(tmp,14);
                 tmp[14] = crc[0];
                 tmp[15] = crc[1];
@@ -530,17 +518,15 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PZW = "0";
-                string PZS = "0";
-                int PZDW = 0;
-                bool isOk = false;
-                isOk = calValue(HTInputZeroFirst_T.Text, ref PZW, ref PZS, ref PZDW);
-                if (isOk == false)
+                string zeroHigh = "0";
+                string zeroLow = "0";
+                int zeroFormat = 0;
+                if (calValue(HTInputZeroFirst_T.Text, ref zeroHigh, ref zeroLow, ref zeroFormat) == false)
                     return;
 
-                tmp[3] = System.Convert.ToByte(System.Convert.ToInt32(PZW, 16).ToString()); ;
-                tmp[4] = System.Convert.ToByte(System.Convert.ToInt32(PZS, 16).ToString()); ;
-                tmp[5] = System.Convert.ToByte(PZDW.ToString());
+                tmp[3] = System.Convert.ToByte(zeroHigh, 16);
+                tmp[4] = System.Convert.ToByte(zeroLow, 16);
+                tmp[5] = System.Convert.ToByte(zeroFormat);
 
                 if (HTInputMaxFirst_T.Text.StartsWith("-") == false)
                 {
@@ -550,17 +536,15 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PYW = "0";
-                string PYS = "0";
-                int PYDW = 0;
-                bool isOk2 = false;
-                isOk2 = calValue(HTInputMaxFirst_T.Text, ref PYW, ref PYS, ref PYDW);
-                if (isOk2 == false)
+                string maxHigh = "0";
+                string maxLow = "0";
+                int maxFormat = 0;
+                if (calValue(HTInputMaxFirst_T.Text, ref maxHigh, ref maxLow, ref maxFormat) == false)
                     return;
 
-                tmp[6] = System.Convert.ToByte(System.Convert.ToInt32(PYW, 16).ToString()); ;
-                tmp[7] = System.Convert.ToByte(System.Convert.ToInt32(PYS, 16).ToString()); ;
-                tmp[8] = System.Convert.ToByte(PYDW.ToString());
+                tmp[6] = System.Convert.ToByte(maxHigh, 16);
+                tmp[7] = System.Convert.ToByte(maxLow, 16);
+                tmp[8] = System.Convert.ToByte(maxFormat);
 
                 if (isIntegerNumberic(HTZeroChangeFirst.Text) == false)
                 {
@@ -577,7 +561,7 @@ namespace ConfigApp
                 }
                 // This uses the same hex read as the other trims, so "12" goes out as 0x12 = 18
                 // and not 12.
-                tmp[9] = System.Convert.ToByte(System.Convert.ToInt32(HTZeroChangeFirst.Text, 16).ToString());
+                tmp[9] = System.Convert.ToByte(HTZeroChangeFirst.Text, 16);
 
                 if (isIntegerNumberic(HTMaxChangeFirst.Text) == false)
                 {
@@ -589,7 +573,7 @@ namespace ConfigApp
                     MessageBox.Show("数字范围0-99", PSData.errMark);
                     return;
                 }
-                tmp[10] = System.Convert.ToByte(System.Convert.ToInt32(HTMaxChangeFirst.Text, 16).ToString());
+                tmp[10] = System.Convert.ToByte(HTMaxChangeFirst.Text, 16);
 
                 if (HTFirstOutput0First.Checked == true)
                 {
@@ -617,20 +601,18 @@ namespace ConfigApp
                 {
                     tmp[12] = 2;
                 }
-                byte alarmF = 0;
                 if (HTNoAlarmFirst.Checked == true)
                 {
-                    alarmF = 0;
+                    tmp[13] = 0;
                 }
                 else if (HTLowAlarmFirst.Checked == true)
                 {
-                    alarmF = 1;
+                    tmp[13] = 1;
                 }
                 else if (HTHighAlarmFirst.Checked == true)
                 {
-                    alarmF = 2;
+                    tmp[13] = 2;
                 }
-                tmp[13] = alarmF;
 
                 byte[] crc = crc16(tmp, 14);
                 tmp[14] = crc[0];
@@ -750,17 +732,15 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PZW = "0";
-                string PZS = "0";
-                int PZDW = 0;
-                bool isOk = false;
-                isOk = calValue(HTInputZeroSecond_T.Text, ref PZW, ref PZS, ref PZDW);
-                if (isOk == false)
+                string zeroHigh = "0";
+                string zeroLow = "0";
+                int zeroFormat = 0;
+                if (calValue(HTInputZeroSecond_T.Text, ref zeroHigh, ref zeroLow, ref zeroFormat) == false)
                     return;
 
-                tmp[3] = System.Convert.ToByte(System.Convert.ToInt32(PZW, 16).ToString()); ;
-                tmp[4] = System.Convert.ToByte(System.Convert.ToInt32(PZS, 16).ToString()); ;
-                tmp[5] = System.Convert.ToByte(PZDW.ToString());
+                tmp[3] = System.Convert.ToByte(zeroHigh, 16);
+                tmp[4] = System.Convert.ToByte(zeroLow, 16);
+                tmp[5] = System.Convert.ToByte(zeroFormat);
 
                 if (HTInputMaxSecond_T.Text.StartsWith("-") == false)
                 {
@@ -770,17 +750,15 @@ namespace ConfigApp
                         return;
                     }
                 }
-                string PYW = "0";
-                string PYS = "0";
-                int PYDW = 0;
-                bool isOk2 = false;
-                isOk2 = calValue(HTInputMaxSecond_T.Text, ref PYW, ref PYS, ref PYDW);
-                if (isOk2 == false)
+                string maxHigh = "0";
+                string maxLow = "0";
+                int maxFormat = 0;
+                if (calValue(HTInputMaxSecond_T.Text, ref maxHigh, ref maxLow, ref maxFormat) == false)
                     return;
 
-                tmp[6] = System.Convert.ToByte(System.Convert.ToInt32(PYW, 16).ToString()); ;
-                tmp[7] = System.Convert.ToByte(System.Convert.ToInt32(PYS, 16).ToString()); ;
-                tmp[8] = System.Convert.ToByte(PYDW.ToString());
+                tmp[6] = System.Convert.ToByte(maxHigh, 16);
+                tmp[7] = System.Convert.ToByte(maxLow, 16);
+                tmp[8] = System.Convert.ToByte(maxFormat);
 
                 if (isIntegerNumberic(HTZeroChangeSecond.Text) == false)
                 {
@@ -793,7 +771,7 @@ namespace ConfigApp
                     MessageBox.Show("数字范围0-99", PSData.errMark);
                     return;
                 }
-                tmp[9] = System.Convert.ToByte(System.Convert.ToInt32(HTZeroChangeSecond.Text, 16).ToString());
+                tmp[9] = System.Convert.ToByte(HTZeroChangeSecond.Text, 16);
 
                 if (isIntegerNumberic(HTMaxChangeSecond.Text) == false)
                 {
@@ -805,7 +783,7 @@ namespace ConfigApp
                     MessageBox.Show("数字范围0-99", PSData.errMark);
                     return;
                 }
-                tmp[10] =System.Convert.ToByte(System.Convert.ToInt32(HTMaxChangeSecond.Text, 16).ToString());
+                tmp[10] =System.Convert.ToByte(HTMaxChangeSecond.Text, 16);
 
                 if (HTSecondOutput0Second.Checked == true)
                 {
@@ -822,20 +800,18 @@ namespace ConfigApp
                 // The second-channel frame has no second-output field, so byte 12 is always 0
                 // here.
                 tmp[12] = 0;
-                byte alarmF = 0;
                 if (HTNoAlarmSecond.Checked == true)
                 {
-                    alarmF = 0;
+                    tmp[13] = 0;
                 }
                 else if (HTLowAlarmSecond.Checked == true)
                 {
-                    alarmF = 1;
+                    tmp[13] = 1;
                 }
                 else if (HTHighAlarmSecond.Checked == true)
                 {
-                    alarmF = 2;
+                    tmp[13] = 2;
                 }
-                tmp[13] = alarmF;
                 byte[] crc = crc16(tmp,14);
                 tmp[14] = crc[0];
                 tmp[15] = crc[1];

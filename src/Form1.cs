@@ -1350,10 +1350,10 @@ namespace ConfigApp
         }
 
         /// <summary>
-        /// Encodes a whole number from -999 to 9999 as recvDataTimer_Tick decodes it: W and S are
-        /// the high and low two decimal digits, DW the format (0, 2, 0x10 or 0x12).
+        /// Encodes a whole number from -999 to 9999 as recvDataTimer_Tick decodes it: high and low
+        /// get the high and low two decimal digits, format the format byte (0, 2, 0x10 or 0x12).
         /// </summary>
-        private bool calValue(string text, ref string W, ref string S, ref int DW)
+        private bool calValue(string text, ref string high, ref string low, ref int format)
         {
             int value;
             if (int.TryParse(text, out value) == false || value < -999 || value > 9999)
@@ -1363,27 +1363,27 @@ namespace ConfigApp
             }
             if (value >= 100)
             {
-                W = (value / 100).ToString();
-                S = (value % 100).ToString();
-                DW = 2;
+                high = (value / 100).ToString();
+                low = (value % 100).ToString();
+                format = 2;
             }
             else if (value >= 0)
             {
-                W = value.ToString();
-                S = "0";
-                DW = 0;
+                high = value.ToString();
+                low = "0";
+                format = 0;
             }
             else if (value >= -99)
             {
-                W = (-value).ToString();
-                S = "0";
-                DW = 16;
+                high = (-value).ToString();
+                low = "0";
+                format = 16;
             }
             else
             {
-                W = (-value / 100).ToString();
-                S = (-value % 100).ToString();
-                DW = 18;
+                high = (-value / 100).ToString();
+                low = (-value % 100).ToString();
+                format = 18;
             }
             return true;
         }
