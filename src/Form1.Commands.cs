@@ -142,21 +142,18 @@ namespace ConfigApp
             this.recvDataTimer.Enabled = true;
             realSendData[0] = 0x42;
             realSendData[1] = 0x00;
-            string mm = this.buchang_txt1.Text;
             double value;
-            if (double.TryParse(mm, out value) == false)
+            if (double.TryParse(this.buchang_txt1.Text, out value) == false)
             {
                 MessageBox.Show("必须为数字", PSData.errMark);
                 return;
             }
-            float temp = (float)value;
-            byte[] mm_buff = new byte[4];
             // BitConverter.GetBytes uses the machine's byte order, which is little-endian on x86
             // Windows.
-            mm_buff = BitConverter.GetBytes(temp);
+            byte[] offset_bytes = BitConverter.GetBytes((float)value);
             for (int i = 2; i <= 5; i++)
             {
-                realSendData[i] = mm_buff[i - 2];
+                realSendData[i] = offset_bytes[i - 2];
             }
             realSendData[12] = 0xa0;
             byte[] out_buf = crc16_tst(realSendData, 14);
@@ -176,19 +173,16 @@ namespace ConfigApp
             this.recvDataTimer.Enabled = true;
             realSendData[0] = 0x42;
             realSendData[1] = 0x01;
-            string mm = this.buchang_txt2.Text;
             double value;
-            if (double.TryParse(mm, out value) == false)
+            if (double.TryParse(this.buchang_txt2.Text, out value) == false)
             {
                 MessageBox.Show("必须为数字", PSData.errMark);
                 return;
             }
-            float temp = (float)value;
-            byte[] mm_buff = new byte[4];
-            mm_buff = BitConverter.GetBytes(temp);
+            byte[] offset_bytes = BitConverter.GetBytes((float)value);
             for (int i = 2; i <= 5; i++)
             {
-                realSendData[i] = mm_buff[i - 2];
+                realSendData[i] = offset_bytes[i - 2];
             }
             realSendData[12] = 0xa0;
             byte[] out_buf = crc16_tst(realSendData, 14);
@@ -214,15 +208,12 @@ namespace ConfigApp
             this.recvDataTimer.Enabled = true;
             realSendData[0] = 0x42;
             realSendData[1] = 0x10;
-            string mm = this.buchang_txt1.Text;
             double value;
-            double.TryParse(mm, out value);
-            float temp = (float)value;
-            byte[] mm_buff = new byte[4];
-            mm_buff = BitConverter.GetBytes(temp);
+            double.TryParse(this.buchang_txt1.Text, out value);
+            byte[] offset_bytes = BitConverter.GetBytes((float)value);
             for (int i = 2; i <= 5; i++)
             {
-                realSendData[i] = mm_buff[i - 2];
+                realSendData[i] = offset_bytes[i - 2];
             }
             realSendData[12] = 0xa0;
             byte[] out_buf = crc16_tst(realSendData, 14);
@@ -244,15 +235,12 @@ namespace ConfigApp
             this.recvDataTimer.Enabled = true;
             realSendData[0] = 0x42;
             realSendData[1] = 0x11;
-            string mm = this.buchang_txt2.Text;
             double value;
-            double.TryParse(mm, out value);
-            float temp = (float)value;
-            byte[] mm_buff = new byte[4];
-            mm_buff = BitConverter.GetBytes(temp);
+            double.TryParse(this.buchang_txt2.Text, out value);
+            byte[] offset_bytes = BitConverter.GetBytes((float)value);
             for (int i = 2; i <= 5; i++)
             {
-                realSendData[i] = mm_buff[i - 2];
+                realSendData[i] = offset_bytes[i - 2];
             }
             realSendData[12] = 0xa0;
             byte[] out_buf = crc16_tst(realSendData, 14);

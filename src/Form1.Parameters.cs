@@ -843,10 +843,10 @@ namespace ConfigApp
                 byte[] macData = new byte[] { 83, 25, 85, 74, 126 };
                 serialport.Write(macData, 0, macData.Length);
                 send_data(macData.Length, macData);
-                int kkkk = 0;
+                int i = 0;
                 // This pause between the two writes depends on CPU speed, and the UI is not pumped
                 // while it runs.
-                while (kkkk < 10000000){kkkk++;}
+                while (i < 10000000){i++;}
                 serialport.Write(macData, 0, macData.Length);
                 send_data(macData.Length, macData);
 
