@@ -1560,7 +1560,7 @@ namespace ConfigApp
             wait_1S.Enabled = false;
         }
 
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }

@@ -323,7 +323,7 @@ namespace ConfigApp
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(1095, 500);
             this.tabControl.TabIndex = 0;
-            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
             // 
             // tabPage2
             // 
